@@ -1,0 +1,56 @@
+namespace DRADEVO.Helpers.QB.QBEntities {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CreditCardCreditQueryRsType {
+        
+        [System.Xml.Serialization.XmlElementAttribute("CreditCardCreditRet")]
+        public System.Collections.Generic.List<CreditCardCreditRet> CreditCardCreditRet {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string requestID {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string statusCode {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string statusSeverity {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string statusMessage {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string retCount {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string iteratorRemainingCount {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string iteratorID {
+            get;
+            set;
+        }
+    }
+}

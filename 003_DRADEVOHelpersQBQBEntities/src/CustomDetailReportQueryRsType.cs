@@ -1,0 +1,37 @@
+namespace DRADEVO.Helpers.QB.QBEntities {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomDetailReportQueryRsType {
+        
+        public ReportRet ReportRet {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string requestID {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string statusCode {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string statusSeverity {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string statusMessage {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace DRADEVO.Helpers.QB.QBEntities
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
+    [Serializable]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class TermsQueryRsType
+    {
+
+        [XmlElement("DateDrivenTermsRet", typeof(DateDrivenTermsRet))]
+        [XmlElement("StandardTermsRet", typeof(StandardTermsRet))]
+        public List<object> Items
+        {
+            get;
+            set;
+        }
+
+        [XmlAttributeAttribute()]
+        public string requestID
+        {
+            get;
+            set;
+        }
+
+        [XmlAttributeAttribute(DataType = "integer")]
+        public string statusCode
+        {
+            get;
+            set;
+        }
+
+        [XmlAttributeAttribute()]
+        public string statusSeverity
+        {
+            get;
+            set;
+        }
+
+        [XmlAttributeAttribute()]
+        public string statusMessage
+        {
+            get;
+            set;
+        }
+
+        [XmlAttributeAttribute(DataType = "integer")]
+        public string retCount
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace DRADEVO.Helpers.QB.QBEntities
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
+    [Serializable]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class TransactionQueryRsType
+    {
+
+        [XmlElement("TransactionRet")]
+        public List<TransactionRet> TransactionRet { get; set; }
+
+        [XmlAttributeAttribute()]
+        public string requestID { get; set; }
+
+        [XmlAttributeAttribute(DataType = "integer")]
+        public string statusCode { get; set; }
+
+        [XmlAttributeAttribute()]
+        public string statusSeverity { get; set; }
+
+        [XmlAttributeAttribute()]
+        public string statusMessage { get; set; }
+
+        [XmlAttributeAttribute(DataType = "integer")]
+        public string retCount { get; set; }
+
+        [XmlAttributeAttribute(DataType = "integer")]
+        public string iteratorRemainingCount { get; set; }
+
+        [XmlAttributeAttribute()]
+        public string iteratorID { get; set; }
+    }
+}
