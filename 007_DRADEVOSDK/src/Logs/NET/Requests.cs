@@ -21,7 +21,7 @@ namespace DRADEVO.SDK.Logs.NET
 
                 var request = new RestRequest(action, requestMethods);
                 request.RequestFormat = DataFormat.Json;
-                request.JsonSerializer.ContentType = "application/json; charset=utf-8";
+                request.JsonSerializer = new RestSharp.Serialization.Json.JsonSerializer { ContentType = "application/json; charset=utf-8" };
                 request.AddParameter("Content-Type", "application/json", ParameterType.HttpHeader);
                 request.AddParameter("Accept", "application/json", ParameterType.HttpHeader);
                 // The token is sent as is after "Bearer "; a null token yields just "Bearer ".
