@@ -119,7 +119,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
             {
                 // Any failure, including a missing Key or Value column, is logged and ends in
                 // null, just as when no rows are found.
-                Log1.Error(ex, "SQLite Configs: GetSettings Err Token(DataRow)");
+                Log.Error(ex, "SQLite Configs: GetSettings Err Token(DataRow)", AccessData.DB.SiteId);
             }
             return null;
         }
@@ -196,7 +196,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
             }
             catch (Exception ex)
             {
-                Log1.Error(ex, "SQLite Configs: GetSettings Err Token(DataRow)");
+                Log.Error(ex, "SQLite Configs: GetSettings Err Token(DataRow)", AccessData.DB.SiteId);
             }
             return null;
         }
