@@ -437,26 +437,26 @@ namespace DRADEVO.Helpers.EVNENIX.galbeliaDemoService {
         [System.ServiceModel.OperationContractAttribute(Action="https://trans.payments.example/GetCreditCardBatchList", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseResponse))]
-        NorraRixBatchResponse GetCreditCardBatchList(string SiteID, string SiteKey, string APIKey, System.DateTime StartDate, bool GatewayLiveMode);
+        ICheckBatchResponse GetCreditCardBatchList(string SiteID, string SiteKey, string APIKey, System.DateTime StartDate, bool GatewayLiveMode);
         
         [System.ServiceModel.OperationContractAttribute(Action="https://trans.payments.example/GetCreditCardBatchList", ReplyAction="*")]
-        System.Threading.Tasks.Task<NorraRixBatchResponse> GetCreditCardBatchListAsync(string SiteID, string SiteKey, string APIKey, System.DateTime StartDate, bool GatewayLiveMode);
+        System.Threading.Tasks.Task<ICheckBatchResponse> GetCreditCardBatchListAsync(string SiteID, string SiteKey, string APIKey, System.DateTime StartDate, bool GatewayLiveMode);
         
         [System.ServiceModel.OperationContractAttribute(Action="https://trans.payments.example/GetCheckBatchList", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseResponse))]
-        NorraRixBatchResponse GetCheckBatchList(string SiteID, string SiteKey, string APIKey, System.DateTime StartDate, bool GatewayLiveMode);
+        ICheckBatchResponse GetCheckBatchList(string SiteID, string SiteKey, string APIKey, System.DateTime StartDate, bool GatewayLiveMode);
         
         [System.ServiceModel.OperationContractAttribute(Action="https://trans.payments.example/GetCheckBatchList", ReplyAction="*")]
-        System.Threading.Tasks.Task<NorraRixBatchResponse> GetCheckBatchListAsync(string SiteID, string SiteKey, string APIKey, System.DateTime StartDate, bool GatewayLiveMode);
+        System.Threading.Tasks.Task<ICheckBatchResponse> GetCheckBatchListAsync(string SiteID, string SiteKey, string APIKey, System.DateTime StartDate, bool GatewayLiveMode);
         
         [System.ServiceModel.OperationContractAttribute(Action="https://trans.payments.example/GetBatchTransactionList", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BaseResponse))]
-        NorraRixBatchTransactionsResponse GetBatchTransactionList(string SiteID, string SiteKey, string APIKey, string BatchID, bool IsACH, bool GatewayLiveMode, int Page);
+        ICheckBatchTransactionsResponse GetBatchTransactionList(string SiteID, string SiteKey, string APIKey, string BatchID, bool IsACH, bool GatewayLiveMode, int Page);
         
         [System.ServiceModel.OperationContractAttribute(Action="https://trans.payments.example/GetBatchTransactionList", ReplyAction="*")]
-        System.Threading.Tasks.Task<NorraRixBatchTransactionsResponse> GetBatchTransactionListAsync(string SiteID, string SiteKey, string APIKey, string BatchID, bool IsACH, bool GatewayLiveMode, int Page);
+        System.Threading.Tasks.Task<ICheckBatchTransactionsResponse> GetBatchTransactionListAsync(string SiteID, string SiteKey, string APIKey, string BatchID, bool IsACH, bool GatewayLiveMode, int Page);
         
         [System.ServiceModel.OperationContractAttribute(Action="https://trans.payments.example/HealthCheck", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]

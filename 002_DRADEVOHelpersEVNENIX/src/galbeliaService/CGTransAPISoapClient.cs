@@ -13,19 +13,19 @@ namespace DRADEVO.Helpers.EVNENIX.galbeliaService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class CGTransAPISoapClient : System.ServiceModel.ClientBase<DRADEVOTransAPISoap>, DRADEVOTransAPISoap {
         
-        public CGTransAPISoapClient() {
+        public CGTransAPISoapClient() : this(null, Api.Setting("GatewayLiveURL")) {
         }
         
         public CGTransAPISoapClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                this(endpointConfigurationName, Api.Setting("GatewayLiveURL")) {
         }
         
         public CGTransAPISoapClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                this(endpointConfigurationName, new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         public CGTransAPISoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(Api.Binding(remoteAddress.Uri), remoteAddress) {
         }
         
         public CGTransAPISoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
