@@ -17,6 +17,7 @@ namespace DRADEVO.Stubs.Servers
             var app = builder.Build();
             LogServer.Map(app);
             AuthServer.Map(app);
+            GatewayServer.Map(app);
             app.Start();
             return app;
         }
