@@ -18,7 +18,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Account = DRADEVO.Helpers.Data.SQLite.Controller.Account;
 using CheckEntity = DRADEVO.Plugins.QB.Desktop.Data.Entity.CheckEntity;
 using Token = DRADEVO.Helpers.Data.SQLite.Controller.Token;
 

@@ -1,4 +1,4 @@
-using DRADEVO.Helpers.QB.Desktop;
+using static DRADEVO.Helpers.QB.Desktop;
 using DRADEVO.Helpers.QB.QBEntities.AccountEntity;
 using MahApps.Metro.Controls;
 using MahApps.Metro.Controls.Dialogs;
