@@ -16,6 +16,9 @@ namespace DRADEVO.Tests
         [ModuleInitializer]
         public static void Start()
         {
+            // The data files go under ApplicationData, which on Linux follows XDG_CONFIG_HOME:
+            // tests keep them in a temporary folder, never in the user's profile.
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateTempSubdirectory("dradevo-tests-").FullName);
             Url = StubServer.Start("http://127.0.0.1:0").Address();
             File.WriteAllText(Path.Combine(AppContext.BaseDirectory, "Settings.config"),
                 $@"<?xml version=""1.0"" encoding=""utf-8""?>

@@ -32,7 +32,7 @@ namespace AccessData
             {
                 // The file sits under the roaming application data folder, and the folder is
                 // created on demand by CreateDataBase.
-                var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\galbeLia\QuickBooks Plugin", "Customers.dat");
+                var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "galbeLia", "QuickBooks Plugin", "Customers.dat");
                 return path;
             }
         }

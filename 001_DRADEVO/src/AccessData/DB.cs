@@ -42,7 +42,7 @@ namespace AccessData
             {
                 try
                 {
-                    var pathSettings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\galbeLia\QuickBooks Plugin", "Settings.config");
+                    var pathSettings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "galbeLia", "QuickBooks Plugin", "Settings.config");
                     if (!File.Exists(pathSettings)) return null;
                     var text = File.ReadAllText(pathSettings);
                     var doc = new XmlDocument();
@@ -62,7 +62,7 @@ namespace AccessData
 		{
 			get
 			{
-		        return SharedPath ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\galbeLia\QuickBooks Plugin", "settings.dat");
+		        return SharedPath ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "galbeLia", "QuickBooks Plugin", "settings.dat");
 			}
 		}
 
@@ -194,10 +194,10 @@ namespace AccessData
                             await command.ExecuteNonQueryAsync();
 
                             // SELECT * relies on the old table having exactly Key and Value in
-                            // that order. Every existing row is tagged with the given company, or
-                            // an empty string when it is null.
+                            // that order. Every existing row is tagged with the given company, lower-cased as
+                            // Configs stores it, or an empty string when it is null.
                             query = "INSERT INTO tblConfigs  SELECT *,@Company FROM tblConfigs_new;";
-                            command.Parameters.AddWithValue("@Company", company ?? "");
+                            command.Parameters.AddWithValue("@Company", (company ?? "").ToLower());
                             command.CommandText = query;
                             await command.ExecuteNonQueryAsync();
                             // Parameters are cleared after each use because the same command
@@ -218,7 +218,7 @@ namespace AccessData
                             await command.ExecuteNonQueryAsync();
 
                             query = "Update tblMerchants SET Company = @Company";
-                            command.Parameters.AddWithValue("@Company", company);
+                            command.Parameters.AddWithValue("@Company", company?.ToLower());
                             command.CommandText = query;
                             await command.ExecuteNonQueryAsync();
                             command.Parameters.Clear();
@@ -236,7 +236,7 @@ namespace AccessData
                         if (!string.IsNullOrEmpty(company))
                         {
                             query = "update tblConfigs set Company = @Company where Company is null;";
-                            command.Parameters.AddWithValue("@Company", company);
+                            command.Parameters.AddWithValue("@Company", company.ToLower());
                             command.CommandText = query;
                             await command.ExecuteNonQueryAsync();
                             command.Parameters.Clear();
