@@ -12,16 +12,16 @@ using Xunit;
 namespace DRADEVO.Tests
 {
     /// <summary>
-    /// The data files have fixed paths under ApplicationData (a temporary folder, see Stand), so
-    /// these tests run alone, each on a fresh file.
+    /// Tests that change files the whole test process shares (the data files, which have fixed
+    /// paths under ApplicationData, a temporary folder, see Stand; Settings.config) run alone.
     /// </summary>
     [CollectionDefinition(Name, DisableParallelization = true)]
-    public class DataFiles
+    public class SharedFiles
     {
-        public const string Name = "Data files";
+        public const string Name = "Shared files";
     }
 
-    [Collection(DataFiles.Name)]
+    [Collection(SharedFiles.Name)]
     public class DataTests
     {
         private const string Company = "Acme Books";
