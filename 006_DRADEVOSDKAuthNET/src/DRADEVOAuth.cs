@@ -2,7 +2,7 @@ using DRADEVO.SDK.Auth.NET.Exceptions;
 using DRADEVO.SDK.Auth.NET.Models;
 using Newtonsoft.Json;
 using RestSharp;
-using RestSharp.Deserializers;
+using JsonDeserializer = RestSharp.Serialization.Json.JsonSerializer;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -234,7 +234,7 @@ namespace DRADEVO.SDK.Auth.NET
                     var changeRequestResult = PortalRequest(Method.POST, changePasswordUrl, confirmChange);
                     // Only a transport-level error counts as failure here. An HTTP error status
                     // from the portal still returns the recovered user as valid.
-                    if (changeRequestResult.ResponseStatus == ResponseStatus.Error)
+                    if (changeRequestResult.ResponseStatus == RestSharp.ResponseStatus.Error)
                     {
                         return new ForgotPasswordBindingModel
                         {
@@ -365,7 +365,7 @@ namespace DRADEVO.SDK.Auth.NET
                 client.Timeout = 600000;
 
                 var request = new RestRequest(action, requestMethods) { RequestFormat = DataFormat.Json };
-                request.JsonSerializer.ContentType = "application/json; charset=utf-8";
+                request.JsonSerializer = new RestSharp.Serialization.Json.JsonSerializer { ContentType = "application/json; charset=utf-8" };
 
                 request.AddHeader("Content-Type", "application/json");
                 request.AddHeader("Accept", "application/json");
@@ -417,7 +417,7 @@ namespace DRADEVO.SDK.Auth.NET
                 var request = new RestRequest(Method.GET)
                 {
                     RequestFormat = DataFormat.Json,
-                    JsonSerializer =
+                    JsonSerializer = new RestSharp.Serialization.Json.JsonSerializer
                     {
                         ContentType = "application/json; charset=utf-8"
                     }
@@ -461,7 +461,7 @@ namespace DRADEVO.SDK.Auth.NET
                 var client = new RestClient(InitOptions.AuthServerURL);
 
                 var request = new RestRequest(action, requestMethods) { RequestFormat = DataFormat.Json };
-                request.JsonSerializer.ContentType = "application/json; charset=utf-8";
+                request.JsonSerializer = new RestSharp.Serialization.Json.JsonSerializer { ContentType = "application/json; charset=utf-8" };
 
                 request.AddHeader("Content-Type", "application/json");
                 request.AddHeader("Accept", "application/json");
@@ -504,7 +504,7 @@ namespace DRADEVO.SDK.Auth.NET
                 var client = new RestClient(serverUrl);
 
                 var request = new RestRequest(action, requestMethods) { RequestFormat = DataFormat.Json };
-                request.JsonSerializer.ContentType = "application/json; charset=utf-8";
+                request.JsonSerializer = new RestSharp.Serialization.Json.JsonSerializer { ContentType = "application/json; charset=utf-8" };
 
                 request.AddHeader("Content-Type", "application/json");
                 request.AddHeader("Accept", "application/json");
@@ -662,7 +662,7 @@ namespace DRADEVO.SDK.Auth.NET
 
                 if (response.ErrorException != null)
                 {
-                    return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator./n" + response.ErrorMessage);
+                    return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator.\n" + response.ErrorMessage);
                 }
 
                 string[] requiredFields = new string[] { };
@@ -750,7 +750,7 @@ namespace DRADEVO.SDK.Auth.NET
                             {
                                 // A profile transport error fails the whole login, even though the
                                 // token was already accepted and LoginResponse already holds it.
-                                return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator./n" + responseProfile.ErrorMessage);
+                                return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator.\n" + responseProfile.ErrorMessage);
                             }
 
                             // A non-200 profile response is ignored, and the user stays valid with
@@ -913,7 +913,7 @@ namespace DRADEVO.SDK.Auth.NET
         {
             if (response.ErrorException != null)
             {
-                return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator./n" + response.ErrorMessage);
+                return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator.\n" + response.ErrorMessage);
             }
 
             string[] requiredFields = new string[] {};
@@ -985,7 +985,7 @@ namespace DRADEVO.SDK.Auth.NET
 
                         if (responseProfile.ErrorException != null)
                         {
-                            return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator./n" + responseProfile.ErrorMessage);
+                            return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator.\n" + responseProfile.ErrorMessage);
                         }
 
                         if (responseProfile.StatusCode == HttpStatusCode.OK)
@@ -1121,7 +1121,7 @@ namespace DRADEVO.SDK.Auth.NET
 
                 if (response.ErrorException != null)
                 {
-                    return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator./n" + response.ErrorMessage);
+                    return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator.\n" + response.ErrorMessage);
                 }
 
                 if (response.StatusCode == HttpStatusCode.Created)
@@ -1226,7 +1226,7 @@ namespace DRADEVO.SDK.Auth.NET
 
             if (response.ErrorException != null)
             {
-                return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator./n" + response.ErrorMessage);
+                return GetInvalidDradevoAuthUser("Error retrieving response. Check inner details for more info and contact to the System Administrator.\n" + response.ErrorMessage);
             }
 
             if (response.StatusCode == HttpStatusCode.Created)
@@ -1328,7 +1328,7 @@ namespace DRADEVO.SDK.Auth.NET
             if (response.ErrorException != null)
             {
                 user.IsValid = false;
-                user.Response = "Error retrieving response. Check inner details for more info and contact to the System Administrator./n" + response.ErrorMessage;
+                user.Response = "Error retrieving response. Check inner details for more info and contact to the System Administrator.\n" + response.ErrorMessage;
             }
             else if (response.StatusCode == HttpStatusCode.OK)
             {

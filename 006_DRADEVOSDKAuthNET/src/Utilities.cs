@@ -130,13 +130,13 @@ namespace DRADEVO.SDK.Auth.NET
             {
                 response = new Response();
                 response.Status = responseStatus;
-                response.Error = "Error retrieving response. Check inner details for more info and contact to the System Administrator./n" + content;
+                response.Error = "Error retrieving response. Check inner details for more info and contact to the System Administrator.\n" + content;
             }
             return response;
         }
         public static string SetResponse(string message)
         {
-            return "Error retrieving response. Check inner details for more info and contact to the System Administrator./n" + message;
+            return "Error retrieving response. Check inner details for more info and contact to the System Administrator.\n" + message;
         }
         public static Response SetRequestResponse(IRestResponse response, string errorMessage)
         {

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using ResponseStatus = DRADEVO.SDK.Auth.NET.Models.ResponseStatus;
 
 // ReSharper disable once CheckNamespace
 namespace DRADEVO.SDK.Auth.NET.Users
