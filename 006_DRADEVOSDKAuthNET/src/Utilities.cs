@@ -165,10 +165,10 @@ namespace DRADEVO.SDK.Auth.NET
 
                 if (responseJSON.ContainsKey("modelState"))
                 {
-                    var modelState = ((Dictionary<string, object>)responseJSON["modelState"]).ToArray();
+                    var modelState = ((Newtonsoft.Json.Linq.JObject)responseJSON["modelState"]).Properties();
                     foreach (var item in modelState)
                     {
-                        foreach (object value in (ArrayList)item.Value)
+                        foreach (object value in (Newtonsoft.Json.Linq.JArray)item.Value)
                         {
                             errorMessage += "\n" + value.ToString();
                         }

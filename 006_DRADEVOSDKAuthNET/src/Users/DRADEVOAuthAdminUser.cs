@@ -80,13 +80,13 @@ namespace DRADEVO.SDK.Auth.NET.Users
 					errorMessage = errorMessage + "\n" + (string)errorList["message"];
 				if (errorList.ContainsKey("modelState"))
 				{
-					// The casts to Dictionary<string, object> and ArrayList assume that shape for
-					// modelState. If the deserialized value has any other type, the cast throws
-					// and the catch below handles it.
-					var modelState = ((Dictionary<string, object>)errorList["modelState"]).ToArray();
+					// The casts to JObject and JArray assume that shape for modelState. If the
+					// deserialized value has any other type, the cast throws and the catch below
+					// handles it.
+					var modelState = ((Newtonsoft.Json.Linq.JObject)errorList["modelState"]).Properties();
 					foreach (var keyValuePair in modelState)
 					{
-						foreach (var s in (System.Collections.ArrayList)keyValuePair.Value)
+						foreach (var s in (Newtonsoft.Json.Linq.JArray)keyValuePair.Value)
 						{
 							errorMessage = errorMessage + "\n" + s.ToString();
 						}
