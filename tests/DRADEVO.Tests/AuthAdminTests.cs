@@ -189,6 +189,34 @@ namespace DRADEVO.Tests
         }
 
         [Fact]
+        public void Password_resets_confirmations_and_e_mail_changes_are_mailed()
+        {
+            var admin = SuperAdmin();
+            var users = admin.Users;
+            var user = AuthStand.NewUser(Audience);
+            string LastMail(string to) => AuthServer.Mail.Last(m => m.Key == to).Value;
+
+            Assert.Equal("A new password was sent to " + user.Email + ".", users.ResetPasswordBySystem(user.UserName).Content);
+            user.Password = LastMail(user.Email).Substring("Your new password: ".Length);
+            Assert.True(AuthStand.Login(Audience, user).IsValid);
+
+            var reset = (ForgotPasswordBindingModel)users.ResetPasswordByUser(user.UserName, user.Email).Content;
+            Assert.Equal(user.Id, reset.UserId);
+            Assert.StartsWith(Stand.Url + "/portal/reset?userId=" + user.Id, LastMail(user.Email));
+            Assert.Equal("The password change was successful!", admin.DradevoAuthUser.DradevoAuth.ConfirmChangePassword(reset.Code, "", "Reset&1", "Reset&1", reset.UserId));
+            admin.DradevoAuthUser.DradevoAuth.InitOptions.ForgotPasswordUrl = null;
+            Assert.EndsWith("Not valid a Forgot Password Url.", users.ResetPasswordByUser(user.UserName, user.Email).Error);
+
+            Assert.Equal("A confirmation e-mail was sent to " + user.Email + ".", users.SendConfirmationEmail(user.UserName, "https://portal.example/confirm?a=1&b=2").Content);
+            Assert.StartsWith("https://portal.example/confirm?a=1&b=2&userId=" + user.Id, LastMail(user.Email));
+
+            Assert.Equal(ResponseStatus.Ok, users.ChangeEmail(user.UserName, user.Email, "new@mail.example", "new@mail.example", "https://portal.example/email").Status);
+            Assert.StartsWith("https://portal.example/email?userId=" + user.Id, LastMail("new@mail.example"));
+            Assert.EndsWith("Error Trying To Reset Password.\nThe request is invalid.\nThe new e-mail address and its confirmation do not match.",
+                users.ChangeEmail(user.UserName, user.Email, "new@mail.example", "other@mail.example").Error);
+        }
+
+        [Fact]
         public void Permissions_are_created_read_updated_and_deleted()
         {
             var permissions = SuperAdmin().Permissions;
