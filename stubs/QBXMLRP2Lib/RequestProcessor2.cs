@@ -160,7 +160,7 @@ namespace QBXMLRP2Lib
                     case "FullName":
                     case "RefNumber":
                         List<string> values = rq.Elements(name).Select(e => e.Value).ToList();
-                        rets = rets.Where(r => values.Contains((string)r.Element(name), StringComparer.OrdinalIgnoreCase));
+                        rets = rets.Where(r => values.Contains((string)r.Element(name) ?? (name == "FullName" ? (string)r.Element("Name") : null), StringComparer.OrdinalIgnoreCase));
                         break;
                     case "MaxReturned":
                         max = int.Parse(value, Inv);
