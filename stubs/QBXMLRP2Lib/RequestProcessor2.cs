@@ -205,7 +205,7 @@ namespace QBXMLRP2Lib
             if (iterator == "Continue")
             {
                 if (iteratorID == null || !Iterators.TryGetValue(iteratorID, out found))
-                    throw new Refusal("3120", $"Object \"{iteratorID}\" specified in the request cannot be found.");
+                    throw new Refusal("3120", $"No iterator \"{iteratorID}\" is open.");
             }
             else
             {
@@ -217,7 +217,7 @@ namespace QBXMLRP2Lib
             if (iterator == "Start") Iterators[iteratorID = Guid.NewGuid().ToString("B")] = found;
 
             XElement rs = page.Count == 0
-                ? Rs(rq, "1", "A query request did not find a matching object in QuickBooks", "Info")
+                ? Rs(rq, "1", "No record matches the query.", "Info")
                 : Rs(rq, "0", "Status OK", "Info", page);
             if (iterator != null) rs.Add(new XAttribute("iteratorRemainingCount", found.Count), new XAttribute("iteratorID", iteratorID));
             return rs;
@@ -296,7 +296,7 @@ namespace QBXMLRP2Lib
             var applied = add.Elements("AppliedToTxnAdd").Select(a => (txn: FindTxn(data, "Invoice", (string)a.Element("TxnID")), amount: Amount((string)a.Element("PaymentAmount")))).ToList();
             CheckApplied(customer, applied, "BalanceRemaining");
             if (applied.Sum(a => a.amount) > total)
-                throw new Refusal("3180", $"There was an error when saving a ReceivePayment: the amounts applied are more than the total of {Fmt(total)}.");
+                throw new Refusal("3180", $"The amounts applied are more than the payment's total of {Fmt(total)}.");
 
             XElement ret = NewTxn(data, "ReceivePayment",
                 RefTo("CustomerRef", customer), RefTo("ARAccountRef", ar),
@@ -359,9 +359,9 @@ namespace QBXMLRP2Lib
             {
                 string id = (string)txn.Element("TxnID");
                 if ((string)txn.Element("CustomerRef")?.Element("ListID") != (string)customer.Element("ListID"))
-                    throw new Refusal("3140", $"There is an invalid reference to QuickBooks Customer \"{customer.Element("FullName")?.Value}\": transaction {id} is not that customer's.");
+                    throw new Refusal("3140", $"Transaction {id} is not the customer \"{customer.Element("FullName")?.Value}\"'s.");
                 if (amount <= 0 || amount > Amount((string)txn.Element(balance)))
-                    throw new Refusal("3180", $"There was an error when saving the amount {Fmt(amount)} applied to transaction {id}: its {balance} is {txn.Element(balance)?.Value}.");
+                    throw new Refusal("3180", $"The amount {Fmt(amount)} can't be applied to transaction {id}: its {balance} is {txn.Element(balance)?.Value}.");
             }
         }
 
@@ -414,13 +414,13 @@ namespace QBXMLRP2Lib
             return data.Elements(type + "Ret").FirstOrDefault(r => id != null
                     ? (string)r.Element("ListID") == id
                     : name != null && name.Equals((string)r.Element("FullName") ?? (string)r.Element("Name"), StringComparison.OrdinalIgnoreCase))
-                ?? throw new Refusal("3120", $"Object \"{id ?? name}\" specified in the request cannot be found.");
+                ?? throw new Refusal("3120", $"No {type} \"{id ?? name}\" is in the company file.");
         }
 
         private static XElement FindTxn(XElement data, string type, string txnID)
         {
             return data.Elements(type + "Ret").FirstOrDefault(r => (string)r.Element("TxnID") == txnID)
-                ?? throw new Refusal("3120", $"Object \"{txnID}\" specified in the request cannot be found.");
+                ?? throw new Refusal("3120", $"No {type} \"{txnID}\" is in the company file.");
         }
 
         private static XElement RefTo(string name, XElement ret)
@@ -440,7 +440,7 @@ namespace QBXMLRP2Lib
             {
                 string key = (string)rq.Element("SubscriberID") + "|" + (string)rq.Element("SubscriptionType");
                 if (!Subscriptions.Remove(key))
-                    throw new Refusal("3120", $"Object \"{rq.Element("SubscriberID")?.Value}\" specified in the request cannot be found.");
+                    throw new Refusal("3120", $"The subscriber \"{rq.Element("SubscriberID")?.Value}\" holds no {rq.Element("SubscriptionType")?.Value} subscription.");
                 return Rs(rq, "0", "Status OK", "Info");
             }
             XElement add = rq.Element(name.Substring(0, name.Length - 2));
@@ -464,7 +464,7 @@ namespace QBXMLRP2Lib
         private static decimal Amount(string text)
         {
             if (!decimal.TryParse(text, NumberStyles.Number, Inv, out decimal amount))
-                throw new Refusal("3180", $"\"{text}\" is not a valid amount.");
+                throw new Refusal("3180", $"\"{text}\" is not an amount.");
             return amount;
         }
 
