@@ -2203,8 +2203,8 @@ namespace DRADEVO.Helpers.QB
                                         ListID = item.SalesTaxCodeRef[0].ListID,
                                         FullName = item.SalesTaxCodeRef[0].FullName
                                     };
-                                    invoice.InvoiceItems.Add(invoiceLine);
                                 }
+                                invoice.InvoiceItems.Add(invoiceLine);
                             }
                         }
 
@@ -2285,7 +2285,7 @@ namespace DRADEVO.Helpers.QB
 
                         if (obj1.IsFinanceCharge != null)
                         {
-                            invoice.IsPending = bool.Parse(obj1?.IsFinanceCharge);
+                            invoice.IsFinanceCharge = bool.Parse(obj1?.IsFinanceCharge);
                         }
 
                         if (obj1.SalesTaxPercentage != null)
@@ -2580,7 +2580,7 @@ namespace DRADEVO.Helpers.QB
                     if (refund.RefundFromAccountRef != null)
                     {
                         refundAdd.RefundFromAccountRef = new QBEntities.RefundFromAccountRef();
-                        refundAdd.RefundFromAccountRef.FullName = refund.CustomerRef.FullName;
+                        refundAdd.RefundFromAccountRef.FullName = refund.RefundFromAccountRef.FullName;
                     }
 
                     if (refund.ARAccountRef != null)
