@@ -18,10 +18,6 @@ namespace DRADEVO.Helpers.QB.QBEntities.CompanyEntity {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     public class CompanyQueryRsCompanyRet {
-        public string CompanyName { get; set; }
-
-        public string LegalCompanyName { get; set; }
-
         public string EIN { get; set; }
     }
 }

@@ -8,8 +8,6 @@ namespace DRADEVO.Helpers.QB.QBEntities.PaymentMethodEntity {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false)]
     public class PaymentMethodRet {
-        public string ListID { get; set; }
-
         public string Name { get; set; }
     }
 }

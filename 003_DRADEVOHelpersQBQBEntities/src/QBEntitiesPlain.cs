@@ -14,6 +14,11 @@ namespace DRADEVO.Helpers.QB.QBEntities {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
     [System.SerializableAttribute()]
+    public class Address {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
+    [System.SerializableAttribute()]
     public class AddressBlock {
     }
 
@@ -806,9 +811,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
     [System.SerializableAttribute()]
     public enum CustomerQueryRqTypeIterator {
-        Start,
-        Continue,
-        Stop,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -844,9 +846,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
     [System.SerializableAttribute()]
     public enum DepositQueryRqTypeIterator {
-        Start,
-        Continue,
-        Stop,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -870,9 +869,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
     [System.SerializableAttribute()]
     public enum EntityQueryRqTypeIterator {
-        Start,
-        Continue,
-        Stop,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -925,9 +921,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
     [System.SerializableAttribute()]
     public enum ItemSalesTaxGroupQueryRqTypeIterator {
-        Start,
-        Continue,
-        Stop,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -939,9 +932,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
     [System.SerializableAttribute()]
     public enum ItemSalesTaxQueryRqTypeIterator {
-        Start,
-        Continue,
-        Stop,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -953,9 +943,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
     [System.SerializableAttribute()]
     public enum ItemServiceQueryRqTypeIterator {
-        Start,
-        Continue,
-        Stop,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -967,9 +954,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
     [System.SerializableAttribute()]
     public enum ItemSitesQueryRqTypeIterator {
-        Start,
-        Continue,
-        Stop,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -981,9 +965,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
     [System.SerializableAttribute()]
     public enum ItemSubtotalQueryRqTypeIterator {
-        Start,
-        Continue,
-        Stop,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -1087,9 +1068,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
     [System.SerializableAttribute()]
     public enum JournalEntryQueryRqTypeIterator {
-        Start,
-        Continue,
-        Stop,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -1101,9 +1079,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
     [System.SerializableAttribute()]
     public enum LeadQueryRqTypeIterator {
-        Start,
-        Continue,
-        Stop,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]

@@ -96,42 +96,10 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class Address {
-        public string Addr1 { get; set; }
-
-        public string Addr2 { get; set; }
-
-        public string Addr3 { get; set; }
-
-        public string Addr4 { get; set; }
-
-        public string Addr5 { get; set; }
-
-        public string City { get; set; }
-
-        public string State { get; set; }
-
-        public string PostalCode { get; set; }
-
-        public string Country { get; set; }
-
-        public string Note { get; set; }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class BillAddress {
         public string Addr1 { get; set; }
 
         public string Addr2 { get; set; }
-
-        public string Addr3 { get; set; }
-
-        public string Addr4 { get; set; }
-
-        public string Addr5 { get; set; }
 
         public string City { get; set; }
 
@@ -152,12 +120,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
         public string Addr1 { get; set; }
 
         public string Addr2 { get; set; }
-
-        public string Addr3 { get; set; }
-
-        public string Addr4 { get; set; }
-
-        public string Addr5 { get; set; }
 
         public string City { get; set; }
 
@@ -360,9 +322,6 @@ namespace DRADEVO.Helpers.QB.QBEntities {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class RefundAppliedToTxnAddTxnID {
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string useMacro { get; set; }
-
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value { get; set; }
     }

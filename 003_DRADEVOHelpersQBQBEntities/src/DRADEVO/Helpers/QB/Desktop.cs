@@ -35,8 +35,9 @@ namespace DRADEVO.Helpers.QB
         public static string ListId { get; set; }
 
         /// <summary>
-        /// Sends one request and returns the host's reply as text. Without a processor and a
-        /// session ticket, a connection and a session are opened for this request alone.
+        /// Sends one request and returns the host's reply as text. Unless a processor and the
+        /// ticket of its open session are given, a connection and a session are opened for this
+        /// request alone.
         /// </summary>
         public static string QBProcessRequest(string request, RequestProcessor2 processor, string ticket)
         {
