@@ -130,13 +130,13 @@ namespace DRADEVO.SDK.Auth.NET
             {
                 response = new Response();
                 response.Status = responseStatus;
-                response.Error = "Error retrieving response. Check inner details for more info and contact to the System Administrator./n" + content;
+                response.Error = "Error retrieving response. Check inner details for more info and contact to the System Administrator.\n" + content;
             }
             return response;
         }
         public static string SetResponse(string message)
         {
-            return "Error retrieving response. Check inner details for more info and contact to the System Administrator./n" + message;
+            return "Error retrieving response. Check inner details for more info and contact to the System Administrator.\n" + message;
         }
         public static Response SetRequestResponse(IRestResponse response, string errorMessage)
         {
@@ -165,10 +165,10 @@ namespace DRADEVO.SDK.Auth.NET
 
                 if (responseJSON.ContainsKey("modelState"))
                 {
-                    var modelState = ((Dictionary<string, object>)responseJSON["modelState"]).ToArray();
+                    var modelState = ((Newtonsoft.Json.Linq.JObject)responseJSON["modelState"]).Properties();
                     foreach (var item in modelState)
                     {
-                        foreach (object value in (ArrayList)item.Value)
+                        foreach (object value in (Newtonsoft.Json.Linq.JArray)item.Value)
                         {
                             errorMessage += "\n" + value.ToString();
                         }

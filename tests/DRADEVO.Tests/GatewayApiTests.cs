@@ -7,7 +7,7 @@ using Xunit;
 namespace DRADEVO.Tests
 {
     /// <summary>The form post's failure path and how ApiResult reads the gateway's answer.</summary>
-    [Collection("Gateway")]
+    [Collection(SharedFiles.Name)]
     public class GatewayApiTests
     {
         [Fact]
