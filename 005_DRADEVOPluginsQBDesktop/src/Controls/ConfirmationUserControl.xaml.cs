@@ -8,6 +8,7 @@ using DRADEVO.Plugins.QB.Desktop.Data.View;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using Token = DRADEVO.Helpers.Data.SQLite.Controller.Token;
@@ -80,10 +81,10 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                     if (saved != null) errors.Add(saved);
                 }
 
-                await OnShowLoading("Record Payment in QuickBooks ...");
+                await OnShowLoading("Record Payment in QB ...");
                 errors.AddRange(await Record(invoiceInfo, billInfo, result.ConfirmationNumber, confirm.Value));
 
-                TxtMessage.Text = errors.Count == 0 ? $"{amount:c} charged and recorded in QuickBooks." : string.Join(Environment.NewLine, errors);
+                TxtMessage.Text = errors.Count == 0 ? $"{amount:c} charged and recorded in QB." : string.Join(Environment.NewLine, errors);
                 await OnShowMessage($"{TxtMessage.Text}{Environment.NewLine}{TxtConfirmation.Text}", TxtTitle.Text);
             }
             catch (Exception ex)
@@ -188,7 +189,9 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
         private async Task<List<string>> Record(Data.Entity.InvoiceEntity invoiceInfo, BillEntity bill, string confirmation, string account)
         {
             var errors = new List<string>();
-            var deposit = string.IsNullOrEmpty(account) || account == "0" ? null : new Reference { ListID = account };
+            // The refund request names its account by FullName only, so the name is looked up too.
+            var deposit = string.IsNullOrEmpty(account) || account == "0" ? null
+                : new Reference { ListID = account, FullName = (await Task.Run(() => DRADEVO.Helpers.QB.Desktop.Account.Get()))?.FirstOrDefault(c => c.ListID == account)?.FullName };
             var method = bill.PaymentMethod == null ? null : new Reference { FullName = bill.PaymentMethod.Name };
             var date = $"{bill.TransactionDate ?? DateTime.Now:yyyy-MM-dd}";
 
@@ -234,7 +237,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                     }
 
                     if (string.IsNullOrEmpty(txnId))
-                        errors.Add($"{view.RefNumber}: QuickBooks did not record the payment.");
+                        errors.Add($"{view.RefNumber}: QB did not record the payment.");
                     else
                         await PaymentLink.Add(txnId, confirmation, view.Id);
                 }
