@@ -33,6 +33,7 @@ namespace QBXMLRP2Lib
     /// elements; received payments, card refunds and transaction deletes change the balances and
     /// are written back to the file. Query iterators and subscriptions live in memory for the
     /// life of the process. A request it can't carry out answers with a non-zero statusCode.
+    /// RaiseMenuEvent calls a subscribed plug-in back as the host does when its menu is picked.
     /// </summary>
     public class RequestProcessor2
     {
@@ -448,6 +449,36 @@ namespace QBXMLRP2Lib
                 throw new Refusal("3250", $"The request {name} is not supported by this company file.");
             Subscriptions[(string)add.Element("SubscriberID") + "|" + type] = new XElement(add);
             return Rs(rq, "0", "Status OK", "Info");
+        }
+
+        /// <summary>
+        /// Does what the host does when the user picks a plug-in's menu item: finds the
+        /// subscription that holds eventTag, creates the callback object of its CLSID (the loaded
+        /// class with that GUID, as COM activates a .NET class) and calls it with the event's XML.
+        /// customerListId is the customer selected in the host, or null.
+        /// </summary>
+        public static void RaiseMenuEvent(string eventTag, string companyFile, string customerListId)
+        {
+            XElement subscription;
+            lock (Gate)
+                subscription = Subscriptions.Values.FirstOrDefault(s => s.Descendants("EventTag").Any(t => t.Value == eventTag))
+                    ?? throw new InvalidOperationException($"No subscription holds the menu event \"{eventTag}\".");
+            Guid clsid = Guid.Parse((string)subscription.Element("COMCallbackInfo").Element("CLSID"));
+            Type type = AppDomain.CurrentDomain.GetAssemblies()
+                .Where(a => a.GetReferencedAssemblies().Any(n => n.Name == typeof(IEventCallback).Assembly.GetName().Name))
+                .SelectMany(a => a.GetTypes())
+                .FirstOrDefault(t => t.GUID == clsid && !t.IsAbstract && typeof(IEventCallback).IsAssignableFrom(t))
+                ?? throw new InvalidOperationException($"No class {clsid:B} is registered.");
+            ((IEventCallback)Activator.CreateInstance(type)).OnEvent(MenuEvent(eventTag, companyFile, customerListId));
+        }
+
+        /// <summary>The XML of a menu event: its tag, the company file and the selected customer's ListID when there is one.</summary>
+        public static string MenuEvent(string eventTag, string companyFile, string customerListId)
+        {
+            return "<?xml version=\"1.0\" ?>" + new XElement("QBXML", new XElement("QBXMLEvents", new XElement("UIExtensionEvent",
+                new XElement("CompanyFilePath", companyFile), new XElement("EventTag", eventTag),
+                customerListId == null ? null : new XElement("CurrentWindow", new XElement("ObjectList", new XElement("ListID", customerListId))))))
+                .ToString(SaveOptions.DisableFormatting);
         }
 
         #endregion

@@ -28,5 +28,21 @@ namespace DRADEVO.Helpers.QB.Helpers
 
         [DllImport("User32.dll")]
         public static extern IntPtr DispatchMessage([In] ref MSG lpmsg);
+
+        [DllImport("ole32.dll")]
+        internal static extern int CoInitializeEx(IntPtr pvReserved, COINIT dwCoInit);
+
+        [DllImport("ole32.dll")]
+        internal static extern void CoUninitialize();
+
+        /// <summary>
+        /// Makes the class object the one COM hands out for rclsid until CoRevokeClassObject is
+        /// called with the returned cookie.
+        /// </summary>
+        [DllImport("ole32.dll")]
+        internal static extern int CoRegisterClassObject([In] ref Guid rclsid, [MarshalAs(UnmanagedType.IUnknown)] object pUnk, CLSCTX dwClsContext, REGCLS flags, out uint lpdwRegister);
+
+        [DllImport("ole32.dll")]
+        internal static extern int CoRevokeClassObject(uint dwRegister);
     }
 }
