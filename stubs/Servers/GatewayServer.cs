@@ -2,8 +2,8 @@
 // POST /soap/live and /soap/demo take the SOAP 1.1 calls of the live and the demo contract and answer
 // in the namespace of the call. Both answer in form encoding (Result, Message, ConfirmationNumber,
 // Token): a card number that fails the Luhn check, a routing number that fails its checksum or an
-// unknown token is declined; approvals get a new confirmation number and echo the amount; saves
-// get a new token that later token charges find.
+// unknown token is declined; approvals get a new confirmation number and echo the amount ("Approved",
+// or "Credited" for TransactionType STANDALONECREDIT); saves get a new token that later token charges find.
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using System;
@@ -60,18 +60,19 @@ namespace DRADEVO.Stubs.Servers
         {
             string Field(string name) => fields.GetValueOrDefault(name) ?? "";
             var amount = Field("Amount");
+            var approved = (Field("TransactionType") == "STANDALONECREDIT" ? "Credited " : "Approved ") + amount;
             var recurring = $"Recurring {amount} every {Field("AutoSchedule")} from {Field("StartDate")}";
             switch (operation)
             {
                 case "ProcessCreditCard":
                 case "ProcessCreditCardLevel3":
-                    return Luhn(Field("CreditCardNumber")) ? Approve("Approved " + amount) : Decline("Invalid card number");
+                    return Luhn(Field("CreditCardNumber")) ? Approve(approved) : Decline("Invalid card number");
                 case "SetupAutoCard":
                     return Luhn(Field("CCNumber")) ? Approve(recurring) : Decline("Invalid card number");
                 case "SetupAutoCardWithTerm":
                     return Luhn(Field("CCNumber")) ? Approve($"{recurring} for {Field("NumberOfPayments")} payments") : Decline("Invalid card number");
                 case "ProcessCheck":
-                    return RoutingNumber(Field("RoutingNumber")) ? Approve("Approved " + amount) : Decline("Invalid routing number");
+                    return RoutingNumber(Field("RoutingNumber")) ? Approve(approved) : Decline("Invalid routing number");
                 case "SetupAutoCheck":
                     return RoutingNumber(Field("RoutingNumber")) ? Approve(recurring) : Decline("Invalid routing number");
                 case "SetupAutoCheckWithTerm":
@@ -81,9 +82,9 @@ namespace DRADEVO.Stubs.Servers
                 case "SaveCheckToken":
                     return RoutingNumber(Field("RoutingNumber")) ? Save("Check") : Decline("Invalid routing number");
                 case "ProcessCreditCardToken":
-                    return Tokens.GetValueOrDefault(Field("Token")) == "Card" ? Approve("Approved " + amount) : Decline("Unknown token");
+                    return Tokens.GetValueOrDefault(Field("Token")) == "Card" ? Approve(approved) : Decline("Unknown token");
                 case "ProcessCheckToken":
-                    return Tokens.GetValueOrDefault(Field("Token")) == "Check" ? Approve("Approved " + amount) : Decline("Unknown token");
+                    return Tokens.GetValueOrDefault(Field("Token")) == "Check" ? Approve(approved) : Decline("Unknown token");
                 default:
                     return null;
             }

@@ -55,17 +55,19 @@ namespace DRADEVO.Tests
             var saved = transport == "api"
                 ? await cards.SaveTokenApi("site-1", "site-key", "api-key", "Ann", "Lee", Card, "1228", false, City: "Austin")
                 : await cards.SaveToken("site-1", "site-key", "api-key", "Ann", "Lee", Card, "1228", live, City: "Austin");
-            Task<ApiResult> ChargeToken(string token) => transport == "api"
-                ? cards.ProcessTokenApi("site-1", "site-key", "api-key", token, 10, false, Description: "by token")
-                : cards.ProcessToken("site-1", "site-key", "api-key", token, 10, live, TransactionDate: Today);
+            Task<ApiResult> ChargeToken(string token, string type = null) => transport == "api"
+                ? cards.ProcessTokenApi("site-1", "site-key", "api-key", token, 10, false, TransactionType: type, Description: "by token")
+                : cards.ProcessToken("site-1", "site-key", "api-key", token, 10, live, TransactionType: type, TransactionDate: Today);
 
             var charged = await ChargeToken(saved.Token);
+            var credited = await ChargeToken(saved.Token, "STANDALONECREDIT");
             var unknown = await ChargeToken("no-such-token");
 
             Assert.True(saved.IsApproved);
             Assert.False(string.IsNullOrEmpty(saved.Token));
             Assert.True(charged.IsApproved);
             Assert.Equal("Approved 10", charged.Message);
+            Assert.Equal("Credited 10", credited.Message);
             Assert.False(unknown.IsApproved);
             Assert.Equal("Unknown token", unknown.Message);
         }

@@ -43,17 +43,19 @@ namespace DRADEVO.Tests
             var saved = transport == "api"
                 ? await checks.SaveTokenApi("site-1", "site-key", "api-key", "Ann", "Lee", Routing, "000123456", "Checking", false)
                 : await checks.SaveToken("site-1", "site-key", "api-key", "Ann", "Lee", Routing, "000123456", "Checking", live);
-            Task<ApiResult> ChargeToken(string token) => transport == "api"
-                ? checks.ProcessTokenApi("site-1", "site-key", "api-key", token, 15, "WEB", false)
-                : checks.ProcessToken("site-1", "site-key", "api-key", token, 15, "WEB", live, TransactionDate: Today);
+            Task<ApiResult> ChargeToken(string token, string type = null) => transport == "api"
+                ? checks.ProcessTokenApi("site-1", "site-key", "api-key", token, 15, "WEB", false, TransactionType: type)
+                : checks.ProcessToken("site-1", "site-key", "api-key", token, 15, "WEB", live, TransactionType: type, TransactionDate: Today);
 
             var charged = await ChargeToken(saved.Token);
+            var credited = await ChargeToken(saved.Token, "STANDALONECREDIT");
             var unknown = await ChargeToken("no-such-token");
 
             Assert.True(saved.IsApproved);
             Assert.False(string.IsNullOrEmpty(saved.Token));
             Assert.True(charged.IsApproved);
             Assert.Equal("Approved 15", charged.Message);
+            Assert.Equal("Credited 15", credited.Message);
             Assert.False(unknown.IsApproved);
         }
 

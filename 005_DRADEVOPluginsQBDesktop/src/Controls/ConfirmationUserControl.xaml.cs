@@ -52,37 +52,47 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                 var settings = await new Configs().GetSettings(DRADEVO.Helpers.QB.Desktop.CompanyFilePath);
                 var amount = invoiceInfo.Amount ?? 0;
                 var method = billInfo.IsCheck ? "bank account" : "card";
-                var confirm = await OnShowConfirm($"Charge {amount:c} to the {method} of {customer.FullName}?", "Process Payment", settings.ShowDialog, settings.Account1);
+                var kind = invoiceInfo.IsCredit ? "Refund" : "Payment";
+                var confirm = await OnShowConfirm($"{(invoiceInfo.IsCredit ? "Refund" : "Charge")} {amount:c} to the {method} of {customer.FullName}?", "Process Payment", settings.ShowDialog, settings.Account1);
                 if (!confirm.Key)
                 {
-                    TxtTitle.Text = "Payment Cancelled";
+                    TxtTitle.Text = $"{kind} Cancelled";
                     return;
                 }
 
                 await OnShowLoading("Process Payment ...");
-                var result = await Charge(customer, amount, billInfo, settings);
+                var result = await Charge(customer, amount, billInfo, settings, invoiceInfo.IsCredit);
                 if (!result.IsApproved)
                 {
-                    TxtTitle.Text = "Payment Declined";
+                    TxtTitle.Text = $"{kind} Declined";
                     TxtMessage.Text = result.Message;
-                    await OnShowMessage(result.Message, "Payment Declined");
+                    await OnShowMessage(result.Message, TxtTitle.Text);
                     return;
                 }
 
                 Result = true;
-                TxtTitle.Text = "Payment Approved";
+                TxtTitle.Text = $"{kind} Approved";
                 TxtConfirmation.Text = $"Confirmation: {result.ConfirmationNumber}";
 
-                var errors = new List<string>();
+                await OnShowLoading("Record Payment in QB ...");
+                var errors = await Record(invoiceInfo, billInfo, result.ConfirmationNumber, confirm.Value);
                 if (billInfo.IsNew)
                 {
                     await OnShowLoading("Save Payment Method ...");
-                    var saved = await SaveMethod(customer, billInfo, settings);
-                    if (saved != null) errors.Add(saved);
+                    try
+                    {
+                        var saved = await SaveMethod(customer, billInfo, settings);
+                        if (saved != null)
+                        {
+                            errors.Add(saved);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        Log.Error(ex, "ConfirmationUserControl: SaveMethod", AccessData.DB.SiteId);
+                        errors.Add($"The payment method was not saved: {ex.Message}");
+                    }
                 }
-
-                await OnShowLoading("Record Payment in QB ...");
-                errors.AddRange(await Record(invoiceInfo, billInfo, result.ConfirmationNumber, confirm.Value));
 
                 TxtMessage.Text = errors.Count == 0 ? $"{amount:c} charged and recorded in QB." : string.Join(Environment.NewLine, errors);
                 await OnShowMessage($"{TxtMessage.Text}{Environment.NewLine}{TxtConfirmation.Text}", TxtTitle.Text);
@@ -101,46 +111,62 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
 
         /// <summary>
         /// Charges a new card or bank account, a saved token or sets up the recurring payment, on
-        /// the chosen merchant site. A new card goes as a level 3 charge when the settings say so.
+        /// the chosen merchant site; credit memos go to the gateway as a credit (STANDALONECREDIT)
+        /// instead of a sale. A new card goes as a level 3 charge when the settings say so.
         /// </summary>
-        private Task<ApiResult> Charge(Customer customer, double amount, BillEntity bill, ConfigEntity settings)
+        private Task<ApiResult> Charge(Customer customer, double amount, BillEntity bill, ConfigEntity settings, bool isCredit)
         {
             var site = bill.MerchantInfo;
             var address = customer.BillingAddress;
             var date = bill.TransactionDate ?? DateTime.Now;
             var autoSchedule = bill.ScheduleIndex;
+            var type = isCredit ? "STANDALONECREDIT" : null;
             if (bill.IsCheck)
             {
                 var check = bill.CheckInfo;
                 var manager = new CheckManager();
                 if (!bill.IsNew)
-                    return manager.ProcessToken(site.SiteId, site.SiteKey, null, check.TokenId, amount, check.EntityCode, settings.IsLive, null, date, bill.Memo);
+                {
+                    return manager.ProcessToken(site.SiteId, site.SiteKey, null, check.TokenId, amount, check.EntityCode, settings.IsLive, TransactionType: type, TransactionDate: date, Description: bill.Memo);
+                }
                 if (!bill.MakeRecuring)
-                    return manager.Process(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, settings.IsLive, null, date,
-                        address?.Address1, address?.Address2, address?.City, address?.State, address?.PostalCode, customer.Phone, customer.Email, customer.CompanyName, customer.Fax, bill.Memo);
+                {
+                    return manager.Process(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, settings.IsLive, TransactionType: type, TransactionDate: date,
+                        Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo);
+                }
                 if (bill.IsRecuringContinuous)
-                    return manager.SetupAuto(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, date, autoSchedule, settings.IsLive, null,
-                        address?.Address1, address?.Address2, address?.City, address?.State, address?.PostalCode, customer.Phone, customer.Email, customer.CompanyName, customer.Fax, bill.Memo);
-                return manager.SetupAutoWithTerm(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, date, autoSchedule, settings.IsLive, null,
-                    address?.Address1, address?.Address2, address?.City, address?.State, address?.PostalCode, customer.Phone, customer.Email, customer.CompanyName, customer.Fax, bill.Memo, NumberOfPayments: bill.RecuringValue);
+                {
+                    return manager.SetupAuto(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, date, autoSchedule, settings.IsLive, TransactionType: type,
+                        Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo);
+                }
+                return manager.SetupAutoWithTerm(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, date, autoSchedule, settings.IsLive, TransactionType: type,
+                    Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo, NumberOfPayments: bill.RecuringValue);
             }
 
             var card = bill.CardInfo;
             var cards = new CardManager();
             if (!bill.IsNew)
-                return cards.ProcessToken(site.SiteId, site.SiteKey, null, card.TokenId, amount, settings.IsLive, null, date, bill.Memo);
+            {
+                return cards.ProcessToken(site.SiteId, site.SiteKey, null, card.TokenId, amount, settings.IsLive, TransactionType: type, TransactionDate: date, Description: bill.Memo);
+            }
             var expiration = Expiration(card);
             if (bill.MakeRecuring && bill.IsRecuringContinuous)
-                return cards.SetupAuto(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, date, autoSchedule, settings.IsLive, null,
-                    address?.Address1, address?.Address2, address?.City, address?.State, address?.PostalCode, customer.Phone, customer.Email, customer.CompanyName, customer.Fax, bill.Memo);
+            {
+                return cards.SetupAuto(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, date, autoSchedule, settings.IsLive, TransactionType: type,
+                    Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo);
+            }
             if (bill.MakeRecuring)
-                return cards.SetupAutoWithTerm(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, date, autoSchedule, settings.IsLive, null,
-                    address?.Address1, address?.Address2, address?.City, address?.State, address?.PostalCode, customer.Phone, customer.Email, customer.CompanyName, customer.Fax, bill.Memo, NumberOfPayments: bill.RecuringValue);
+            {
+                return cards.SetupAutoWithTerm(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, date, autoSchedule, settings.IsLive, TransactionType: type,
+                    Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo, NumberOfPayments: bill.RecuringValue);
+            }
             if (settings.IsLeve3)
-                return cards.Process3D(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, card.CvcCode, settings.IsLive, null, date,
-                    address?.Address1, address?.Address2, address?.City, address?.State, address?.PostalCode, customer.Phone, customer.Email, customer.CompanyName, customer.Fax, bill.Memo);
-            return cards.Process(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, card.CvcCode, settings.IsLive, null, date,
-                address?.Address1, address?.Address2, address?.City, address?.State, address?.PostalCode, customer.Phone, customer.Email, customer.CompanyName, customer.Fax, bill.Memo);
+            {
+                return cards.Process3D(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, card.CvcCode, settings.IsLive, TransactionType: type, TransactionDate: date,
+                    Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo);
+            }
+            return cards.Process(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, card.CvcCode, settings.IsLive, TransactionType: type, TransactionDate: date,
+                Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo);
         }
 
         /// <summary>
@@ -189,9 +215,20 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
         private async Task<List<string>> Record(Data.Entity.InvoiceEntity invoiceInfo, BillEntity bill, string confirmation, string account)
         {
             var errors = new List<string>();
-            // The refund request names its account by FullName only, so the name is looked up too.
-            var deposit = string.IsNullOrEmpty(account) || account == "0" ? null
-                : new Reference { ListID = account, FullName = (await Task.Run(() => DRADEVO.Helpers.QB.Desktop.Account.Get()))?.FirstOrDefault(c => c.ListID == account)?.FullName };
+            var deposit = string.IsNullOrEmpty(account) || account == "0" ? null : new Reference { ListID = account };
+            try
+            {
+                // The refund request names its account by FullName only, so the name is looked up too.
+                if (deposit != null)
+                {
+                    deposit.FullName = (await Task.Run(() => DRADEVO.Helpers.QB.Desktop.Account.Get()))?.FirstOrDefault(c => c.ListID == account)?.FullName;
+                }
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, "ConfirmationUserControl: Record", AccessData.DB.SiteId);
+                errors.Add($"Deposit account: {ex.Message}");
+            }
             var method = bill.PaymentMethod == null ? null : new Reference { FullName = bill.PaymentMethod.Name };
             var date = $"{bill.TransactionDate ?? DateTime.Now:yyyy-MM-dd}";
 
