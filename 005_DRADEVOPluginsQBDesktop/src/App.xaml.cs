@@ -16,8 +16,9 @@ namespace DRADEVO.Plugins.QB.Desktop
 {
     /// <summary>
     /// The plug-in's application: the resources its windows share and the host data they read.
-    /// It starts the plug-in: the company's database, the version line, the customers loaded in
-    /// the background, and the registration with the host whose menu item opens ProcessPayments.
+    /// It starts the plug-in: the version line and the registration with the host, whose menu
+    /// item validates the database and loads the customers of the event's company file, then opens
+    /// ProcessPayments.
     /// </summary>
     public partial class App : Application
     {
@@ -29,6 +30,11 @@ namespace DRADEVO.Plugins.QB.Desktop
 
         private PluginRegistration registration;
         private Thread registrationThread;
+
+        /// <summary>
+        /// The company file whose database was validated and whose customers CustomersList holds.
+        /// </summary>
+        private string loadedCompany;
 
         /// <summary>
         /// True once CustomersList holds the host's customers.
@@ -48,25 +54,16 @@ namespace DRADEVO.Plugins.QB.Desktop
             return DRADEVO.Helpers.QB.Desktop.Company.Get();
         }
 
-        protected override async void OnStartup(StartupEventArgs e)
+        protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
 
-            try
-            {
-                await DB.ValidateDatabase(DRADEVO.Helpers.QB.Desktop.CompanyFilePath);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(ex, "Validate Database", DB.SiteId);
-            }
             VersionHelper.LogVersion();
-            _ = Task.Run(LoadCustomers);
 
             registration = new PluginRegistration(
                 new PluginInfo { appName = "DRADEVO Payments", appPath = Environment.ProcessPath, subscriberId = SubscriberId },
                 "Customers",
-                new List<MenuInfo> { new MenuInfo { Name = "Process Payments", EventHandler = () => Dispatcher.BeginInvoke(new Action(() => new ProcessPayments().Show())) } });
+                new List<MenuInfo> { new MenuInfo { Name = "Process Payments", EventHandler = OpenProcessPayments } });
 
             // The host calls the plug-in on the registration's thread, which runs its own message
             // loop; when that loop ends, the plug-in ends.
@@ -94,6 +91,34 @@ namespace DRADEVO.Plugins.QB.Desktop
                 registrationThread.Join();
             }
             base.OnExit(e);
+        }
+
+        /// <summary>
+        /// The menu item's handler, called with Desktop.CompanyFilePath set to the event's company
+        /// file: when that is not the file last loaded, it validates the file's database and
+        /// reloads CustomersList in the background; then it opens ProcessPayments.
+        /// </summary>
+        private void OpenProcessPayments()
+        {
+            var company = DRADEVO.Helpers.QB.Desktop.CompanyFilePath;
+            if (company != loadedCompany)
+            {
+                loadedCompany = company;
+                CustomerLoaded = false;
+                _ = Task.Run(async () =>
+                {
+                    try
+                    {
+                        await DB.ValidateDatabase(company);
+                    }
+                    catch (Exception ex)
+                    {
+                        Log.Error(ex, "Validate Database", DB.SiteId);
+                    }
+                    await LoadCustomers();
+                });
+            }
+            Dispatcher.BeginInvoke(new Action(() => new ProcessPayments().Show()));
         }
 
         /// <summary>
