@@ -159,10 +159,14 @@ namespace DRADEVO.Tests
             Assert.DoesNotContain("4111111111111111", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(DB.DatabasePath)));
         }
 
-        [Fact]
-        public async Task An_old_database_is_upgraded_with_its_data_kept()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public async Task An_old_database_is_upgraded_with_its_data_kept(bool external)
         {
-            using (var conn = new SQLiteConnection("Data Source=" + DB.DatabasePath + ";Password=YOUR_DB_PASSWORD"))
+            if (external)
+                DB.ExternalPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat");
+            using (var conn = new SQLiteConnection("Data Source=" + (DB.ExternalPath ?? DB.DatabasePath) + ";Password=YOUR_DB_PASSWORD"))
             {
                 conn.Open();
                 new SQLiteCommand(@"CREATE TABLE tblMerchants (ID integer NOT NULL PRIMARY KEY AUTOINCREMENT,isChecked bit,MerchantID nvarchar(100),EIN nvarchar(20),SiteID nvarchar(100),SiteKey nvarchar(100),CredentialStatus bit);

@@ -140,9 +140,8 @@ namespace AccessData
                 return;
             }
             
-            // This checks DatabasePath, not tempPath. When ExternalPath points elsewhere, the
-            // upgrade runs only if the default file also exists.
-            if(File.Exists(DatabasePath))
+            // This checks the same file that the upgrade connection opens.
+            if(File.Exists(tempPath))
                 using (var connection = new SQLiteConnection("Data Source=" + tempPath + ";Password=YOUR_DB_PASSWORD;datetimeformat=CurrentCulture"))
                 {
                     using (var command = new SQLiteCommand(connection))
@@ -309,7 +308,8 @@ namespace AccessData
 		}
 
         /// <summary>
-        /// Returns false on any error, including a missing table. The token rebuild in
+        /// Returns false on a general SQLite error, such as a missing table; other errors are
+        /// rethrown. The token rebuild in
         /// ValidateDatabase then runs even when tblToken does not exist.
         /// </summary>
         public static async Task<bool> IsFieldExist(string tableName, string fieldName)
@@ -320,7 +320,7 @@ namespace AccessData
                 var dt = await GetTable("Select * from [" + tableName.Replace("]", "]]") + "] limit 1");
                 isExist = dt.Columns.Contains(fieldName);
             }
-            catch (Exception)
+            catch (SQLiteException ex) when (ex.ResultCode == SQLiteErrorCode.Error)
             {
             }
             return isExist;
