@@ -3,6 +3,7 @@ namespace DRADEVO.Helpers.EVNENIX
     using DRADEVO.Helpers.EVNENIX.galbeliaService;
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.Net;
     using System.Net.Http;
     using System.Threading.Tasks;
@@ -49,7 +50,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 new KeyValuePair<string, string>("APIKey", APIKey),
                 new KeyValuePair<string, string>("FirstName", FirstName),
                 new KeyValuePair<string, string>("LastName", LastName),
-                new KeyValuePair<string, string>("Amount", string.Format("{0:#.##}", Amount)),
+                new KeyValuePair<string, string>("Amount", string.Format(CultureInfo.InvariantCulture, "{0:0.##}", Amount)),
                 new KeyValuePair<string, string>("CreditCardNumber", CreditCardNumber),
                 new KeyValuePair<string, string>("ExpirationDate", ExpirationDate),
                 new KeyValuePair<string, string>("CVCCode", CVCCode),
@@ -173,7 +174,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 new KeyValuePair<string, string>("SiteKey", SiteKey),
                 new KeyValuePair<string, string>("APIKey", APIKey),
                 new KeyValuePair<string, string>("Token", Token),
-                new KeyValuePair<string, string>("Amount", string.Format("{0:#.##}", Amount)),
+                new KeyValuePair<string, string>("Amount", string.Format(CultureInfo.InvariantCulture, "{0:0.##}", Amount)),
                 new KeyValuePair<string, string>("GatewayLiveMode", GatewayLiveMode ? "True" : "False")
             };
 
@@ -346,7 +347,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 new KeyValuePair<string, string>("APIKey", APIKey),
                 new KeyValuePair<string, string>("FirstName", FirstName),
                 new KeyValuePair<string, string>("LastName", LastName),
-                new KeyValuePair<string, string>("Amount", string.Format("{0:#.##}", Amount)),
+                new KeyValuePair<string, string>("Amount", string.Format(CultureInfo.InvariantCulture, "{0:0.##}", Amount)),
                 new KeyValuePair<string, string>("CCNumber", CCNumber),
                 new KeyValuePair<string, string>("ExpirationDate", ExpirationDate),
                 new KeyValuePair<string, string>("StartDate", string.Format("{0:MM/dd/yyyy}", StartDate)),

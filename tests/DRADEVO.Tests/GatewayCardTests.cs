@@ -1,5 +1,6 @@
 using DRADEVO.Helpers.EVNENIX;
 using System;
+using System.Globalization;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -30,6 +31,14 @@ namespace DRADEVO.Tests
             Assert.Equal("Approved 25.5", first.Message);
             Assert.False(string.IsNullOrEmpty(first.ConfirmationNumber));
             Assert.NotEqual(first.ConfirmationNumber, second.ConfirmationNumber);
+        }
+
+        [Fact]
+        public async Task The_amount_is_sent_with_a_decimal_point_under_any_culture()
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+
+            Assert.Equal("Approved 25.5", (await Charge("api", Card, 25.5)).Message);
         }
 
         [Theory]
