@@ -3,6 +3,7 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Net.Http;
+using System.Globalization;
 
 namespace DRADEVO.Helpers.EVNENIX
 {
@@ -18,7 +19,7 @@ namespace DRADEVO.Helpers.EVNENIX
                     new KeyValuePair<string, string>("APIKey", APIKey),
                     new KeyValuePair<string, string>("FirstName", FirstName),
                     new KeyValuePair<string, string>("LastName", LastName),
-                    new KeyValuePair<string, string>("Amount", $"{Amount:#.##}"),
+                    new KeyValuePair<string, string>("Amount", Amount.ToString("0.##", CultureInfo.InvariantCulture)),
                     new KeyValuePair<string, string>("RoutingNumber", RoutingNumber),
                     new KeyValuePair<string, string>("AccountNumber", AccountNumber),
                     new KeyValuePair<string, string>("AccountType", AccountType),
@@ -102,7 +103,7 @@ namespace DRADEVO.Helpers.EVNENIX
                     new KeyValuePair<string, string>("SiteKey", SiteKey),
                     new KeyValuePair<string, string>("APIKey", APIKey),
                     new KeyValuePair<string, string>("Token", Token),
-                    new KeyValuePair<string, string>("Amount", $"{Amount:#.##}"),
+                    new KeyValuePair<string, string>("Amount", Amount.ToString("0.##", CultureInfo.InvariantCulture)),
                     new KeyValuePair<string, string>("EntryClassCode", EntryClassCode),
                     new KeyValuePair<string, string>("GatewayLiveMode", GatewayLiveMode ? "True" : "False"),
                 };
@@ -207,7 +208,7 @@ namespace DRADEVO.Helpers.EVNENIX
                     new KeyValuePair<string, string>("APIKey", APIKey),
                     new KeyValuePair<string, string>("FirstName", FirstName),
                     new KeyValuePair<string, string>("LastName", LastName),
-                    new KeyValuePair<string, string>("Amount", $"{Amount:#.##}"),
+                    new KeyValuePair<string, string>("Amount", Amount.ToString("0.##", CultureInfo.InvariantCulture)),
                     new KeyValuePair<string, string>("RoutingNumber", RoutingNumber),
                     new KeyValuePair<string, string>("AccountNumber", AccountNumber),
                     new KeyValuePair<string, string>("AccountType", AccountType),
@@ -290,7 +291,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 using (var client = new galbeliaService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = (await client.ProcessCheckAsync(TransactionDate.Value, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, warnings, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, EntryClassCode, errors, messages, GatewayLiveMode)).Body.ProcessCheckResult;
+                    r = (await client.ProcessCheckAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, warnings, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, EntryClassCode, errors, messages, GatewayLiveMode)).Body.ProcessCheckResult;
                 }
             }
             else
@@ -298,7 +299,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = await client.ProcessCheckAsync(TransactionDate.Value, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, warnings, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, EntryClassCode, errors, messages, GatewayLiveMode);
+                    r = await client.ProcessCheckAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, warnings, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, EntryClassCode, errors, messages, GatewayLiveMode);
                 }
             }
             if (string.IsNullOrEmpty(r) && !Api.IsSuccessStatus)
@@ -314,7 +315,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 using (var client = new galbeliaService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = (await client.ProcessCheckTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate.Value, TransactionType, Custom1, Custom2, Custom3, Description, EntryClassCode, warnings, GatewayLiveMode)).Body.ProcessCheckTokenResult;
+                    r = (await client.ProcessCheckTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, EntryClassCode, warnings, GatewayLiveMode)).Body.ProcessCheckTokenResult;
                 }
             }
             else
@@ -322,7 +323,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = await client.ProcessCheckTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate.Value, TransactionType, Custom1, Custom2, Custom3, Description, EntryClassCode, warnings, GatewayLiveMode);
+                    r = await client.ProcessCheckTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, EntryClassCode, warnings, GatewayLiveMode);
                 }
             }
             if (string.IsNullOrEmpty(r) && !Api.IsSuccessStatus)

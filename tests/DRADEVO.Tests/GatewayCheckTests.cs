@@ -87,10 +87,11 @@ namespace DRADEVO.Tests
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
-        public async Task A_SOAP_debit_without_a_transaction_date_throws(bool live)
+        public async Task A_SOAP_debit_without_a_transaction_date_is_sent(bool live)
         {
-            await Assert.ThrowsAsync<InvalidOperationException>(() =>
-                checks.Process("site-1", "site-key", "api-key", "Ann", "Lee", 120.75, Routing, "000123456", "Checking", "WEB", live));
+            var result = await checks.Process("site-1", "site-key", "api-key", "Ann", "Lee", 120.75, Routing, "000123456", "Checking", "WEB", live);
+
+            Assert.True(result.IsApproved);
         }
     }
 }
