@@ -13,8 +13,7 @@ namespace DRADEVO.Helpers.QB.Helpers {
 		/// </summary>
 		public static string ParseToXmlString( this object obj) {
 			try {
-				var ss = XmlSerializer.FromTypes(new[] { obj.GetType() });
-				var xsSubmit = ss[0];
+				var xsSubmit = new XmlSerializer(obj.GetType());
 				var sww = new StringWriter();
 				xsSubmit.Serialize(sww, obj);
 				string xmlString = sww.ToString();
@@ -28,9 +27,9 @@ namespace DRADEVO.Helpers.QB.Helpers {
 		/// casts the result.
 		/// </summary>
 		public static object ParseToObject(this string xml, Type objectType) {
-			var serializer = XmlSerializer.FromTypes(new[] { objectType });
+			var serializer = new XmlSerializer(objectType);
 			using (TextReader reader = new StringReader(xml)) {
-				return serializer[0].Deserialize(reader);
+				return serializer.Deserialize(reader);
 			}
 		}
 		/// <summary>
@@ -38,8 +37,7 @@ namespace DRADEVO.Helpers.QB.Helpers {
 		/// document holds no indentation nodes.
 		/// </summary>
 		public static XmlDocument ParseToXml( this object obj) {
-			var ss = XmlSerializer.FromTypes(new[] { obj.GetType() });
-			var xsSubmit = ss[0];
+			var xsSubmit = new XmlSerializer(obj.GetType());
 
 			XmlDocument responseXmlDoc = null;
 			using (var stringStream = new MemoryStream()) {
