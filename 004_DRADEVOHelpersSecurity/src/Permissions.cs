@@ -121,7 +121,7 @@ namespace DRADEVO.Helpers.Security
         private IEnumerable<PermissionDetail> ParsePermissionDetailsCustom(IEnumerable<string> permissionsList)
         {
             var result = new List<PermissionDetail>();
-            foreach (var p in permissionsList)
+            foreach (var p in permissionsList ?? Enumerable.Empty<string>())
             {
                 var permission = new PermissionDetail()
                 {

@@ -48,7 +48,10 @@ namespace DRADEVO.Tests
         [Fact]
         public void An_unknown_token_leaves_no_rules()
         {
-            Assert.Null(new Permissions("Bearer nobody", Stand.Url).Get(null));
+            var permissions = new Permissions("Bearer nobody", Stand.Url);
+
+            Assert.Null(permissions.Get(null));
+            Assert.False(permissions.Match("Orders", "GET", "get", "aud"));
         }
     }
 }
