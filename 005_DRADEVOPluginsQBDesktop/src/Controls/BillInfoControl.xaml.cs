@@ -368,9 +368,10 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
             if (!IsCheck)
             {
                 CreditCardHelper helper = new CreditCardHelper();
-                // Card type comes from the typed number only. When no type is found,
-                // PaymentMethodInfo keeps its earlier value.
-                if (!String.IsNullOrEmpty(NewCcTxtCardNum.Text))
+                // Card type comes from the typed number of a new card only. When no type is found,
+                // PaymentMethodInfo stays empty.
+                PaymentMethodInfo = null;
+                if (ComboPaymentMethod.SelectedIndex == 0 && !String.IsNullOrEmpty(NewCcTxtCardNum.Text))
                 {
                     var cardType = helper.GetCardType(NewCcTxtCardNum.Text);
                     if (!String.IsNullOrEmpty(cardType))
@@ -414,7 +415,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                     IsNew = ComboPaymentMethod.SelectedIndex == 0,
                     IsCheck = this.IsCheck,
                     MakeRecuring = CheckBoxMakeRecurring.IsChecked == true,
-                    RecuringValue = (int)TxtRecurringContinuous.Value.Value,
+                    RecuringValue = (int)(TxtRecurringContinuous.Value ?? 0),
                     IsRecuringContinuous = CheckBoxRecurringContinuous.IsChecked == true,
                     ScheduleValue = CmboRecurring.Text,
                     ScheduleIndex = CmboRecurring.SelectedIndex + 1,
