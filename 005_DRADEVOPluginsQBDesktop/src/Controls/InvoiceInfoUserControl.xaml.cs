@@ -123,8 +123,10 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                     }
                     catch (Exception ex)
                     {
-                        // A load failure is logged and swallowed, leaving the collections as they
-                        // were, so the grids may show the previous customer's rows.
+                        // A load failure is logged and swallowed, leaving the collections empty,
+                        // so the grids show no rows for the customer.
+                        Invoices = new ObservableCollection<InvoiceView>();
+                        CreditMemos = new ObservableCollection<InvoiceView>();
                         Log.Error(ex, "LoadInvoice", AccessData.DB.SiteId);
                     }
                 });
