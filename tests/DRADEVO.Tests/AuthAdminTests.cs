@@ -137,6 +137,9 @@ namespace DRADEVO.Tests
             Assert.Equal("", users.OdataQuery);
             Assert.Equal("The filter Nickname eq 'x' is not valid.", Assert.Throws<ApplicationException>(() => users.Filter("Nickname eq 'x'")).Message);
             Assert.Equal("The field UserName desc is not valid.", Assert.Throws<ApplicationException>(() => users.Order("UserName desc")).Message);
+
+            users.Filter("LastName eq 'Cats and Dogs'").OrderDesc("LastName,UserName");
+            Assert.Equal("$filter=LastName eq 'Cats and Dogs'&$orderby=LastName desc,UserName desc", users.OdataQuery);
         }
 
         [Fact]

@@ -65,9 +65,9 @@ namespace DRADEVO.SDK.Auth.NET.Extensions
         /// </summary>
         public static OdataQueryable<T> Filter<T>(this OdataQueryable<T> queryable, string query)
         {
-            // Splits only on lower-case " and " / " or " with spaces around them; other forms stay
-            // inside a single expression.
-            var expressionsSplit = query.Split(new string[] { " and ", " or " }, StringSplitOptions.None);
+            // Splits only on lower-case " and " / " or " with spaces around them and outside quoted
+            // literals; other forms stay inside a single expression.
+            var expressionsSplit = SplitOutsideQuotes(query);
 
             foreach (var expression in expressionsSplit)
             {
@@ -94,6 +94,32 @@ namespace DRADEVO.SDK.Auth.NET.Extensions
             else queryable.OdataQuery = queryable.OdataQuery + "$filter=" + query;
 
             return queryable;
+        }
+
+        private static string[] SplitOutsideQuotes(string query)
+        {
+            var parts = new System.Collections.Generic.List<string>();
+            int start = 0;
+            bool inQuote = false;
+            for (int i = 0; i < query.Length; i++)
+            {
+                if (query[i] == '\'') { inQuote = !inQuote; continue; }
+                if (inQuote) continue;
+                if (string.CompareOrdinal(query, i, " and ", 0, 5) == 0)
+                {
+                    parts.Add(query.Substring(start, i - start));
+                    i += 4;
+                    start = i + 1;
+                }
+                else if (string.CompareOrdinal(query, i, " or ", 0, 4) == 0)
+                {
+                    parts.Add(query.Substring(start, i - start));
+                    i += 3;
+                    start = i + 1;
+                }
+            }
+            parts.Add(query.Substring(start));
+            return parts.ToArray();
         }
 
         /// <summary>
@@ -136,10 +162,9 @@ namespace DRADEVO.SDK.Auth.NET.Extensions
                     throw new System.ApplicationException("The field " + field + " is not valid.");
             }
 
-            // " desc" is added only once, at the end, so "A,B" becomes "$orderby=A,B desc" and
-            // only B is descending.
-            if (queryable.OdataQuery.Length > 0) queryable.OdataQuery = queryable.OdataQuery + "&$orderby=" + query + " desc";
-            else queryable.OdataQuery = queryable.OdataQuery + "$orderby=" + query + " desc";
+            // " desc" is added after each field, so "A,B" becomes "$orderby=A desc,B desc".
+            if (queryable.OdataQuery.Length > 0) queryable.OdataQuery = queryable.OdataQuery + "&$orderby=" + query.Replace(",", " desc,") + " desc";
+            else queryable.OdataQuery = queryable.OdataQuery + "$orderby=" + query.Replace(",", " desc,") + " desc";
 
             return queryable;
         }
