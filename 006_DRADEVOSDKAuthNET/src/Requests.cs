@@ -77,7 +77,7 @@ namespace DRADEVO.SDK.Auth.NET
         {
             try
             {
-                string queryString = "email=" + user.Email + "&username=" + WebUtility.UrlEncode(user.Username) + "&urlCallback=" + urlCallback + "&audienceId=" + audienceId;
+                string queryString = "email=" + user.Email + "&username=" + WebUtility.UrlEncode(user.Username) + "&urlCallback=" + WebUtility.UrlEncode(urlCallback) + "&audienceId=" + audienceId;
                 var client = new RestClient($"{AuthServerURL}ForgotPassword?{queryString}");
 
                 RestRequest request = new RestRequest(Method.GET);

@@ -208,6 +208,9 @@ namespace DRADEVO.Tests
             var refused = auth.ForgotPassword(user.UserName, "someone@else.example", "https://portal.example/confirm");
             Assert.False(refused.IsValid);
             Assert.Equal("The request is invalid.\nThe user name and e-mail address do not match.", refused.Response);
+
+            auth.ForgotPassword(user.UserName, user.Email, "https://portal.example/confirm?a=1&b=2");
+            Assert.StartsWith("https://portal.example/confirm?a=1&b=2&userId=" + user.Id, AuthServer.Mail.Last(m => m.Key == user.Email).Value);
         }
 
         [Fact]
