@@ -118,6 +118,9 @@ namespace DRADEVO.Tests
             users.Filter("LastName eq '" + user.LastName + "'");
             Assert.Equal("dark", ((List<UserReturnModel>)users.Get().Content).Single().Settings["theme"]);
             Assert.Empty((Dictionary<string, string>)users.GetSettings(AuthStand.NewUser(Audience).UserName).Content);
+
+            Assert.Equal(ResponseStatus.Ok, users.AssignSettings(user.UserName, "query", "a&b=c", "x y").Status);
+            Assert.Equal("a&b=c", ((Dictionary<string, string>)users.GetSettings(user.UserName).Content)["query"]);
         }
 
         [Fact]

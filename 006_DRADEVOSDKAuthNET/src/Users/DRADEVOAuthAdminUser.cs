@@ -403,10 +403,9 @@ namespace DRADEVO.SDK.Auth.NET.Users
 				if (_parent._isSuperAdmin == false && _parent._isAudienceAdmin == false)
 					return Utilities.SetResponse(ResponseStatus.Error, "The User is not an Admin.");
 
-				// key, value and description go into the query string exactly as given, without
-				// URL encoding. A '&' or '=' in any of them changes the parameters the service
-				// receives.
-				var restResponse = _parent.DradevoAuthUser.DradevoAuth.Request("/Users/" + username + "/Settings/?key=" + key + "&value=" + value + "&description=" + description, Method.PUT);
+				// key, value and description are URL-encoded before they go into the query
+				// string, so a '&' or '=' in any of them stays part of that parameter.
+				var restResponse = _parent.DradevoAuthUser.DradevoAuth.Request("/Users/" + username + "/Settings/?key=" + WebUtility.UrlEncode(key) + "&value=" + WebUtility.UrlEncode(value) + "&description=" + WebUtility.UrlEncode(description), Method.PUT);
 
 				return restResponse.ErrorException != null ? Utilities.SetResponse(ResponseStatus.Error, restResponse.ErrorMessage) :
 					restResponse.StatusCode == HttpStatusCode.OK ? Utilities.SetResponse(ResponseStatus.Ok, null) :
