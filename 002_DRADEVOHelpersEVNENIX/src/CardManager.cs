@@ -486,10 +486,9 @@ namespace DRADEVO.Helpers.EVNENIX
                     // so the request uses TLS 1.2.
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    // TransactionDate is optional in the signature, but .Value throws
-                    // InvalidOperationException when it is null. Callers must supply it for either
-                    // mode.
-                    ProcessCreditCardResult = (await api.ProcessCreditCardAsync(TransactionDate.Value, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, GatewayLiveMode)).Body.ProcessCreditCardResult;
+                    // TransactionDate is optional in the signature; without it today's date is sent
+                    // in either mode.
+                    ProcessCreditCardResult = (await api.ProcessCreditCardAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, GatewayLiveMode)).Body.ProcessCreditCardResult;
                 }
             }
             else
@@ -500,7 +499,7 @@ namespace DRADEVO.Helpers.EVNENIX
 
                     // The demo client's async method returns the string directly, with no Body
                     // wrapper. That is why the two branches read the result differently.
-                    ProcessCreditCardResult = await api.ProcessCreditCardAsync(TransactionDate.Value, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, GatewayLiveMode);
+                    ProcessCreditCardResult = await api.ProcessCreditCardAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, GatewayLiveMode);
                 }
             }
 
@@ -515,8 +514,8 @@ namespace DRADEVO.Helpers.EVNENIX
         }
 
         /// <summary>
-        /// SOAP charge against a saved token. TransactionDate must be non-null here too, because
-        /// .Value is read in both branches.
+        /// SOAP charge against a saved token. Without a TransactionDate, today's date is sent here
+        /// too.
         /// </summary>
         public async Task<ApiResult> ProcessToken(string SiteID,
                                          string SiteKey,
@@ -545,7 +544,7 @@ namespace DRADEVO.Helpers.EVNENIX
 
                     // Arguments are positional and follow the service's own order, which differs
                     // from this method's parameter order. Keep them aligned when editing.
-                    ProcessCreditCardTokenResult = (await api.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate.Value, TransactionType, Custom1, Custom2, Custom3, Description, BusinessLevel, RequestedBy, GatewayLiveMode)).Body.ProcessCreditCardTokenResult;
+                    ProcessCreditCardTokenResult = (await api.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, BusinessLevel, RequestedBy, GatewayLiveMode)).Body.ProcessCreditCardTokenResult;
                 }
             }
             else
@@ -554,7 +553,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    ProcessCreditCardTokenResult = await api.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate.Value, TransactionType, Custom1, Custom2, Custom3, Description, BusinessLevel, RequestedBy, GatewayLiveMode);
+                    ProcessCreditCardTokenResult = await api.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, BusinessLevel, RequestedBy, GatewayLiveMode);
                 }
             }
 
@@ -922,7 +921,7 @@ namespace DRADEVO.Helpers.EVNENIX
 
                     // The Level 3 reply is read from Body like the other live calls, with no null
                     // check on the wrapper.
-                    ProcessCreditCardResult = (await api.ProcessCreditCardLevel3Async(TransactionDate.Value, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, e3InvoiceBindingModel, GatewayLiveMode)).Body.ProcessCreditCardLevel3Result;
+                    ProcessCreditCardResult = (await api.ProcessCreditCardLevel3Async(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, e3InvoiceBindingModel, GatewayLiveMode)).Body.ProcessCreditCardLevel3Result;
                 }
             }
             else
@@ -934,7 +933,7 @@ namespace DRADEVO.Helpers.EVNENIX
                     galbeliaDemoService.InvoiceBindingModel e3InvoiceBindingModel = new galbeliaDemoService.InvoiceBindingModel();
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    ProcessCreditCardResult = await demo.ProcessCreditCardLevel3Async(TransactionDate.Value, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, e3InvoiceBindingModel, GatewayLiveMode);
+                    ProcessCreditCardResult = await demo.ProcessCreditCardLevel3Async(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, e3InvoiceBindingModel, GatewayLiveMode);
                 }
             }
 

@@ -123,10 +123,11 @@ namespace DRADEVO.Tests
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
-        public async Task A_SOAP_charge_without_a_transaction_date_throws(bool live)
+        public async Task A_SOAP_charge_without_a_transaction_date_is_sent(bool live)
         {
-            await Assert.ThrowsAsync<InvalidOperationException>(() =>
-                cards.Process("site-1", "site-key", "api-key", "Ann", "Lee", 25.5, Card, "1228", "123", live));
+            var result = await cards.Process("site-1", "site-key", "api-key", "Ann", "Lee", 25.5, Card, "1228", "123", live);
+
+            Assert.True(result.IsApproved);
         }
     }
 }
