@@ -401,13 +401,12 @@ namespace DRADEVO.SDK.Auth.NET
         {
             try
             {
-                // Email and username are URL-encoded, but the callback URL and audience id are
-                // appended as they are. A callback that contains '&' or '?' would split into extra
-                // query parameters.
+                // Email, username and the callback URL are URL-encoded; the audience id is
+                // appended as it is.
                 var action =
                     "email=" + WebUtility.UrlEncode(email) +
                     "&username=" + WebUtility.UrlEncode(username) +
-                    "&urlCallback=" + InitOptions.ForgotPasswordUrl +
+                    "&urlCallback=" + WebUtility.UrlEncode(InitOptions.ForgotPasswordUrl) +
                     "&audienceId=" + InitOptions.ActiveAudienceId;
 
                 // The query string goes into the client base URL, and the request has no resource
