@@ -17,21 +17,21 @@ namespace DRADEVO.Helpers.QB
     /// is kept between calls. The only side effect in the class is the menu handler registration in
     /// GetUIExtensionSubscriptionAddXML.
     /// </summary>
-    public static  class XMLGenerator
+    public static class XMLGenerator
     {
         /// <summary>
-        /// Builds a customer query filtered by a name that contains txt. It uses the same paging
+        /// Builds a customer query filtered by a name that contains name. It uses the same paging
         /// scheme as GetCustomerQueryXML.
         /// </summary>
-        public static string GetCustomerByNameQueryXml(string txt, int? pageSize = 10, string iteratorId = "", string iteratorRemainingCount = "")
+        public static string GetCustomerByNameQueryXml(string name, int? pageSize = 10, string iteratorId = "", string iteratorRemainingCount = "")
         {
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             var qbMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbMessage.SetAttribute("onError", "continueOnError");
-            qbXMLMsgsRqElement.AppendChild(qbMessage);
+            qbXMLElement.AppendChild(qbMessage);
 
             XmlElement customerQueryRqElement = inputXmlDoc.CreateElement("CustomerQueryRq");
 
@@ -57,9 +57,9 @@ namespace DRADEVO.Helpers.QB
                     customerQueryRqElement.SetAttribute("iterator", "Start");
                 }
                 
-                var maxReturnedElemt = inputXmlDoc.CreateElement("MaxReturned");
-                maxReturnedElemt.InnerText = pageSize.ToString();
-                customerQueryRqElement.AppendChild(maxReturnedElemt);
+                var maxReturnedElement = inputXmlDoc.CreateElement("MaxReturned");
+                maxReturnedElement.InnerText = pageSize.ToString();
+                customerQueryRqElement.AppendChild(maxReturnedElement);
             }
             // The name filter follows MaxReturned inside the request. Element order inside a
             // request matters to the software, so new elements must keep this sequence.
@@ -71,7 +71,7 @@ namespace DRADEVO.Helpers.QB
             nameFilterElement.AppendChild(matchCriterionElement);
 
             XmlElement nameElement = inputXmlDoc.CreateElement("Name");
-            nameElement.InnerText = txt;
+            nameElement.InnerText = name;
             nameFilterElement.AppendChild(nameElement);
 
             qbMessage.AppendChild(customerQueryRqElement);
@@ -88,12 +88,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "continueOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement customerQueryRqElement = inputXmlDoc.CreateElement("CustomerQueryRq");
 
@@ -117,16 +117,14 @@ namespace DRADEVO.Helpers.QB
 
                 // MaxReturned is the page size. With the default of 10, each reply holds at most
                 // 10 customers.
-                var maxReturnedElemt = inputXmlDoc.CreateElement("MaxReturned");
-                maxReturnedElemt.InnerText = pageSize.ToString();
-                customerQueryRqElement.AppendChild(maxReturnedElemt);
+                var maxReturnedElement = inputXmlDoc.CreateElement("MaxReturned");
+                maxReturnedElement.InnerText = pageSize.ToString();
+                customerQueryRqElement.AppendChild(maxReturnedElement);
             }
 
             qbXMLMsgsRqMessage.AppendChild(customerQueryRqElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -137,32 +135,30 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             // With continueOnError, a failing request does not stop the software from handling the
             // rest of the message set.
             qbXMLMsgsRqMessage.SetAttribute("onError", "continueOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement listDeleteQueryRqElement = inputXmlDoc.CreateElement("ListDelRq");
-            listDeleteQueryRqElement.SetAttribute("requestID", "2");
-            qbXMLMsgsRqMessage.AppendChild(listDeleteQueryRqElement);
+            XmlElement listDelRqElement = inputXmlDoc.CreateElement("ListDelRq");
+            listDelRqElement.SetAttribute("requestID", "2");
+            qbXMLMsgsRqMessage.AppendChild(listDelRqElement);
 
-            XmlElement txnDelTypeElement = inputXmlDoc.CreateElement("ListDelType");
-            txnDelTypeElement.InnerText = "Customer";
+            XmlElement listDelTypeElement = inputXmlDoc.CreateElement("ListDelType");
+            listDelTypeElement.InnerText = "Customer";
 
-            listDeleteQueryRqElement.AppendChild(txnDelTypeElement);
-            XmlElement txnIDElement = inputXmlDoc.CreateElement("ListID");
+            listDelRqElement.AppendChild(listDelTypeElement);
+            XmlElement listIDElement = inputXmlDoc.CreateElement("ListID");
             // customer.Id must hold the ListID returned by the software. That is the value the
             // reply mapping stores in Id.
-            txnIDElement.InnerText = customer.Id;
-            listDeleteQueryRqElement.AppendChild(txnIDElement);
+            listIDElement.InnerText = customer.Id;
+            listDelRqElement.AppendChild(listIDElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
 
@@ -174,12 +170,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement invoiceQueryRqElement = inputXmlDoc.CreateElement("InvoiceQueryRq");
             // This fixed requestID is shared by every query in this class that sets it. Replies
@@ -197,8 +193,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             invoiceQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
 
@@ -209,12 +204,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement invoiceQueryRqElement = inputXmlDoc.CreateElement("InvoiceQueryRq");
             invoiceQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -232,8 +227,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             invoiceQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
 
@@ -246,12 +240,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement invoiceQueryRqElement = inputXmlDoc.CreateElement("InvoiceQueryRq");
             invoiceQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -282,8 +276,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             invoiceQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
 
@@ -296,12 +289,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement invoiceQueryRqElement = inputXmlDoc.CreateElement("InvoiceQueryRq");
             invoiceQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -314,8 +307,7 @@ namespace DRADEVO.Helpers.QB
                 invoiceQueryRqElement.AppendChild(includeRetElementElement);
             }
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
 
@@ -326,12 +318,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement invoiceQueryRqElement = inputXmlDoc.CreateElement("InvoiceQueryRq");
             invoiceQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -352,8 +344,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             invoiceQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -364,12 +355,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement invoiceQueryRqElement = inputXmlDoc.CreateElement("InvoiceQueryRq");
             invoiceQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -390,8 +381,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             invoiceQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
 
@@ -403,12 +393,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement invoiceQueryRqElement = inputXmlDoc.CreateElement("InvoiceQueryRq");
             invoiceQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -429,32 +419,31 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             invoiceQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
-        /// The parameter is named txnID, but it is sent as RefNumber. It matches the invoice number
-        /// the user sees, not the internal transaction id.
+        /// refNumber is sent as RefNumber: the invoice number the user sees, not the internal
+        /// transaction id.
         /// </summary>
-        public static string GetInvoiceQueryByRefNumberXML(string txnID)
+        public static string GetInvoiceQueryByRefNumberXML(string refNumber)
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement invoiceQueryRqElement = inputXmlDoc.CreateElement("InvoiceQueryRq");
             invoiceQueryRqElement.SetAttribute("requestID", "1234abcd");
             qbXMLMsgsRqMessage.AppendChild(invoiceQueryRqElement);
 
-            XmlElement txnIDElement = inputXmlDoc.CreateElement("RefNumber");
-            txnIDElement.InnerText = txnID;
-            invoiceQueryRqElement.AppendChild(txnIDElement);
+            XmlElement refNumberElement = inputXmlDoc.CreateElement("RefNumber");
+            refNumberElement.InnerText = refNumber;
+            invoiceQueryRqElement.AppendChild(refNumberElement);
 
             XmlElement includeLineItemsElement = inputXmlDoc.CreateElement("IncludeLineItems");
             includeLineItemsElement.InnerText = "1";
@@ -464,8 +453,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             invoiceQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
 
@@ -476,12 +464,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement invoiceQueryRqElement = inputXmlDoc.CreateElement("InvoiceQueryRq");
             invoiceQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -499,8 +487,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             invoiceQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         
@@ -512,12 +499,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "continueOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement txnDeleteQueryRqElement = inputXmlDoc.CreateElement("TxnDelRq");
             txnDeleteQueryRqElement.SetAttribute("requestID", "2");
@@ -531,9 +518,7 @@ namespace DRADEVO.Helpers.QB
             txnIDElement.InnerText = invoice.TxnID;
             txnDeleteQueryRqElement.AppendChild(txnIDElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -544,16 +529,16 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "continueOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement customerAddRqElement = inputXmlDoc.CreateElement("InvoiceAddRq");
-            customerAddRqElement.SetAttribute("requestID", "2");
-            qbXMLMsgsRqMessage.AppendChild(customerAddRqElement);
+            XmlElement invoiceAddRqElement = inputXmlDoc.CreateElement("InvoiceAddRq");
+            invoiceAddRqElement.SetAttribute("requestID", "2");
+            qbXMLMsgsRqMessage.AppendChild(invoiceAddRqElement);
 
 
             /*Creating Invoice Objects */
@@ -563,11 +548,9 @@ namespace DRADEVO.Helpers.QB
             // belong to inputXmlDoc and can be appended directly.
             invoiceXml.InnerXml = invAdd.Serialize();
 
-            customerAddRqElement.AppendChild(invoiceXml);
+            invoiceAddRqElement.AppendChild(invoiceXml);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -579,12 +562,12 @@ namespace DRADEVO.Helpers.QB
 
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement creditMemoQueryRqElement = inputXmlDoc.CreateElement("CreditMemoQueryRq");
             creditMemoQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -598,8 +581,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             creditMemoQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -609,12 +591,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement creditMemoQueryRqElement = inputXmlDoc.CreateElement("CreditMemoQueryRq");
             creditMemoQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -632,8 +614,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             creditMemoQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -643,12 +624,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement creditMemoQueryRqElement = inputXmlDoc.CreateElement("CreditMemoQueryRq");
             creditMemoQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -666,8 +647,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             creditMemoQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -677,12 +657,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement creditMemoQueryRqElement = inputXmlDoc.CreateElement("CreditMemoQueryRq");
             creditMemoQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -703,8 +683,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             creditMemoQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -714,12 +693,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement creditMemoQueryRqElement = inputXmlDoc.CreateElement("CreditMemoQueryRq");
             creditMemoQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -740,8 +719,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             creditMemoQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -751,12 +729,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement creditMemoQueryRqElement = inputXmlDoc.CreateElement("CreditMemoQueryRq");
             creditMemoQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -777,8 +755,7 @@ namespace DRADEVO.Helpers.QB
             includeLinkedTxnsElement.InnerText = "1";
             creditMemoQueryRqElement.AppendChild(includeLinkedTxnsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
        
@@ -789,12 +766,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "continueOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement txnDeleteQueryRqElement = inputXmlDoc.CreateElement("TxnDelRq");
             txnDeleteQueryRqElement.SetAttribute("requestID", "2");
@@ -808,9 +785,7 @@ namespace DRADEVO.Helpers.QB
             txnIDElement.InnerText = memo.TxnID;
             txnDeleteQueryRqElement.AppendChild(txnIDElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -820,28 +795,26 @@ namespace DRADEVO.Helpers.QB
         public static string GetAddCreditMemoXml(CreditMemo creditMemo)
         {
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             //Building message from request
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement receiptAddRq = inputXmlDoc.CreateElement("CreditMemoAddRq");
-            qbXMLMsgsRqMessage.AppendChild(receiptAddRq);
+            XmlElement creditMemoAddRqElement = inputXmlDoc.CreateElement("CreditMemoAddRq");
+            qbXMLMsgsRqMessage.AppendChild(creditMemoAddRqElement);
 
             /*Creating Credit Memo Objects */
             CreditMemoAdd creditMemoAdd = Map<DRADEVO.Helpers.QB.QBEntities.CreditMemoAdd>(creditMemo) as CreditMemoAdd;
-            XmlDocumentFragment Xml = inputXmlDoc.CreateDocumentFragment();
-            Xml.InnerXml = creditMemoAdd.Serialize();
+            XmlDocumentFragment fragment = inputXmlDoc.CreateDocumentFragment();
+            fragment.InnerXml = creditMemoAdd.Serialize();
 
-            receiptAddRq.AppendChild(Xml);
+            creditMemoAddRqElement.AppendChild(fragment);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -852,12 +825,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "continueOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement txnDeleteQueryRqElement = inputXmlDoc.CreateElement("TxnDelRq");
             txnDeleteQueryRqElement.SetAttribute("requestID", "2");
@@ -871,9 +844,7 @@ namespace DRADEVO.Helpers.QB
             txnIDElement.InnerText = refund.TxnID;
             txnDeleteQueryRqElement.AppendChild(txnIDElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         #region Subscription Event XML
@@ -883,15 +854,15 @@ namespace DRADEVO.Helpers.QB
         /// attribute and no requestID. SubscriberID must be the same value later used to delete the
         /// subscription.
         /// </summary>
-        public static string GetDataEventSubscriptionAddXML(PluginInfo info, List<EventInfo> Events)
+        public static string GetDataEventSubscriptionAddXML(PluginInfo info, List<EventInfo> events)
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement dataEventMsgsRq = inputXmlDoc.CreateElement("QBXMLSubscriptionMsgsRq");
-            qbXMLMsgsRqElement.AppendChild(dataEventMsgsRq);
+            qbXMLElement.AppendChild(dataEventMsgsRq);
 
             XmlElement dataEventSubRq = inputXmlDoc.CreateElement("DataEventSubscriptionAddRq");
             dataEventMsgsRq.AppendChild(dataEventSubRq);
@@ -914,7 +885,7 @@ namespace DRADEVO.Helpers.QB
             dataEventSub.AppendChild(inputXmlDoc.CreateElement("TrackLostEvents")).InnerText = "All";
 
             //adding entities that needs events
-            foreach (EventInfo evt in Events)
+            foreach (EventInfo evt in events)
             {
                 //getting entity name
                 string entityString = Enum.GetName(typeof(EntityType), evt.entity);
@@ -933,26 +904,24 @@ namespace DRADEVO.Helpers.QB
                     eventSub.AppendChild(inputXmlDoc.CreateElement(evtType + "EventOperation")).InnerText = operation;
             }
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
-        /// Adds a submenu under strParentMenuName with one item per MenuInfo. It also registers
+        /// Adds a submenu under parentMenuName with one item per MenuInfo. It also registers
         /// each item's handler by event tag, so the callback can find the handler when the menu is
         /// clicked.
         /// </summary>
-        public static string GetUIExtensionSubscriptionAddXML(PluginInfo info, string strParentMenuName, List<MenuInfo> Menues)
+        public static string GetUIExtensionSubscriptionAddXML(PluginInfo info, string parentMenuName, List<MenuInfo> menus)
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             //top element
             XmlElement uiExtensionMsgsRq = inputXmlDoc.CreateElement("QBXMLSubscriptionMsgsRq");
-            qbXMLMsgsRqElement.AppendChild(uiExtensionMsgsRq);
+            qbXMLElement.AppendChild(uiExtensionMsgsRq);
 
             XmlElement subscription = inputXmlDoc.CreateElement("UIExtensionSubscriptionAddRq");
             uiExtensionMsgsRq.AppendChild(subscription);
@@ -972,13 +941,13 @@ namespace DRADEVO.Helpers.QB
             //add menu extention subscription elements
             XmlElement menuSub = inputXmlDoc.CreateElement("MenuExtensionSubscription");
             uiExtensionSub.AppendChild(menuSub);
-            menuSub.AppendChild(inputXmlDoc.CreateElement("AddToMenu")).InnerText = strParentMenuName;
+            menuSub.AppendChild(inputXmlDoc.CreateElement("AddToMenu")).InnerText = parentMenuName;
 
             XmlElement subMenu = inputXmlDoc.CreateElement("Submenu");
             menuSub.AppendChild(subMenu);
 
             //adding menu items that will call plugin
-            foreach (MenuInfo mi in Menues)
+            foreach (MenuInfo mi in menus)
             {
                 // The event tag is the name with spaces turned into underscores. For example,
                 // "Sync Invoices" becomes "menu_Sync_Invoices". Two names that differ only by
@@ -995,9 +964,7 @@ namespace DRADEVO.Helpers.QB
                 subMenu.AppendChild(menuItem);
             }
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1007,11 +974,11 @@ namespace DRADEVO.Helpers.QB
         public static string GetSubscriptionDeleteXML(PluginInfo info, string subscriptionType)
         {
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLSubscriptionMsgsRq");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement subscriptionDelRq = inputXmlDoc.CreateElement("SubscriptionDelRq");
             qbXMLMsgsRqMessage.AppendChild(subscriptionDelRq);
@@ -1019,9 +986,7 @@ namespace DRADEVO.Helpers.QB
             subscriptionDelRq.AppendChild(inputXmlDoc.CreateElement("SubscriberID")).InnerText = info.subscriberId;
             subscriptionDelRq.AppendChild(inputXmlDoc.CreateElement("SubscriptionType")).InnerText = subscriptionType.ToString();
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         #endregion
@@ -1033,12 +998,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "continueOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement customerAddRqElement = inputXmlDoc.CreateElement("CustomerAddRq");
             customerAddRqElement.SetAttribute("requestID", "1");
@@ -1051,8 +1016,7 @@ namespace DRADEVO.Helpers.QB
 
             customerAddRqElement.AppendChild(customerXml);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1062,23 +1026,21 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement customerQueryRqElement = inputXmlDoc.CreateElement("CustomerQueryRq");
             qbXMLMsgsRqMessage.AppendChild(customerQueryRqElement);
 
-            XmlElement fullNameElement = inputXmlDoc.CreateElement("ListID");
-            fullNameElement.InnerText = id;
-            customerQueryRqElement.AppendChild(fullNameElement);
+            XmlElement listIDElement = inputXmlDoc.CreateElement("ListID");
+            listIDElement.InnerText = id;
+            customerQueryRqElement.AppendChild(listIDElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1089,12 +1051,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement customerQueryRqElement = inputXmlDoc.CreateElement("CustomerQueryRq");
             customerQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -1104,9 +1066,7 @@ namespace DRADEVO.Helpers.QB
             fullNameElement.InnerText = fullName;
             customerQueryRqElement.AppendChild(fullNameElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1117,12 +1077,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement customerQueryRqElement = inputXmlDoc.CreateElement("CustomerQueryRq");
             customerQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -1130,17 +1090,17 @@ namespace DRADEVO.Helpers.QB
 
             if (date.HasValue)
             {
-                DateTime modificationDate = DateTime.Now;
+                DateTime toDate = DateTime.Now;
                 DateTime fromDate = date.Value;
 
                 // The upper bound ends up as the later of now and fromDate. For example, with a
                 // date ten minutes in the future, both bounds equal that date and the range is
                 // never reversed.
-                if (fromDate > modificationDate)
-                    modificationDate = DateTime.Now;
+                if (fromDate > toDate)
+                    toDate = DateTime.Now;
 
-                if (fromDate > modificationDate)
-                    modificationDate = fromDate;
+                if (fromDate > toDate)
+                    toDate = fromDate;
 
                 XmlElement fromModifiedDateElement = inputXmlDoc.CreateElement("FromModifiedDate");
                 // The K specifier adds the offset for local times and "Z" for UTC. An Unspecified
@@ -1149,13 +1109,11 @@ namespace DRADEVO.Helpers.QB
                 customerQueryRqElement.AppendChild(fromModifiedDateElement);
 
                 XmlElement toModifiedDateElement = inputXmlDoc.CreateElement("ToModifiedDate");
-                toModifiedDateElement.InnerText = modificationDate.ToString("yyyy-MM-ddTHH:mm:ssK");
+                toModifiedDateElement.InnerText = toDate.ToString("yyyy-MM-ddTHH:mm:ssK");
                 customerQueryRqElement.AppendChild(toModifiedDateElement);
             }
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1165,18 +1123,17 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement customerEventsRqElement = inputXmlDoc.CreateElement("QBXMLEventsRq");
-            qbXMLMsgsRqMessage.AppendChild(customerEventsRqElement);
+            XmlElement eventsRqElement = inputXmlDoc.CreateElement("QBXMLEventsRq");
+            qbXMLMsgsRqMessage.AppendChild(eventsRqElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1187,12 +1144,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement receivePaymentQueryRqElement = inputXmlDoc.CreateElement("ReceivePaymentQueryRq");
             receivePaymentQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -1202,8 +1159,7 @@ namespace DRADEVO.Helpers.QB
             includeLineItemsElement.InnerText = "1";
             receivePaymentQueryRqElement.AppendChild(includeLineItemsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1213,12 +1169,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement receivePaymentQueryRqElement = inputXmlDoc.CreateElement("ReceivePaymentQueryRq");
             receivePaymentQueryRqElement.SetAttribute("requestID", "1234abcd");
@@ -1232,8 +1188,7 @@ namespace DRADEVO.Helpers.QB
             includeLineItemsElement.InnerText = "1";
             receivePaymentQueryRqElement.AppendChild(includeLineItemsElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1243,19 +1198,18 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement qbLastName = inputXmlDoc.CreateElement("ARRefundCreditCardQueryRq");
-            qbLastName.SetAttribute("requestID", "1234abcd");
-            qbXMLMsgsRqMessage.AppendChild(qbLastName);
+            XmlElement refundQueryRqElement = inputXmlDoc.CreateElement("ARRefundCreditCardQueryRq");
+            refundQueryRqElement.SetAttribute("requestID", "1234abcd");
+            qbXMLMsgsRqMessage.AppendChild(refundQueryRqElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1265,23 +1219,22 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement qbLastName = inputXmlDoc.CreateElement("ARRefundCreditCardQueryRq");
-            qbLastName.SetAttribute("requestID", "1234abcd");
-            qbXMLMsgsRqMessage.AppendChild(qbLastName);
+            XmlElement refundQueryRqElement = inputXmlDoc.CreateElement("ARRefundCreditCardQueryRq");
+            refundQueryRqElement.SetAttribute("requestID", "1234abcd");
+            qbXMLMsgsRqMessage.AppendChild(refundQueryRqElement);
 
             XmlElement txnIDElement = inputXmlDoc.CreateElement("TxnID");
             txnIDElement.InnerText = txnID;
-            qbLastName.AppendChild(txnIDElement);
+            refundQueryRqElement.AppendChild(txnIDElement);
 
-            string resp = inputXmlDoc.OuterXml;
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1306,14 +1259,14 @@ namespace DRADEVO.Helpers.QB
         public static string GetAddSalesReceiptXml(QBEntities.SalesReceiptAdd sales)
         {
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             //Building message from request
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "continueOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement receiptAddRq = inputXmlDoc.CreateElement("SalesReceiptAddRq");
             receiptAddRq.SetAttribute("requestID", "2");
@@ -1321,15 +1274,13 @@ namespace DRADEVO.Helpers.QB
 
 
             /*Creating Receipt Objects */
-            QBEntities.SalesReceiptAdd recieptAdd = sales;
-            XmlDocumentFragment Xml = inputXmlDoc.CreateDocumentFragment();
-            Xml.InnerXml = recieptAdd.Serialize();
+            QBEntities.SalesReceiptAdd receiptAdd = sales;
+            XmlDocumentFragment fragment = inputXmlDoc.CreateDocumentFragment();
+            fragment.InnerXml = receiptAdd.Serialize();
 
-            receiptAddRq.AppendChild(Xml);
+            receiptAddRq.AppendChild(fragment);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1339,24 +1290,22 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "continueOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement salesReceiptQueryRq = inputXmlDoc.CreateElement("SalesReceiptQueryRq");
             qbXMLMsgsRqMessage.AppendChild(salesReceiptQueryRq);
 
 
-            XmlElement fullNameElement = inputXmlDoc.CreateElement("TxnID");
-            fullNameElement.InnerText = id;
-            salesReceiptQueryRq.AppendChild(fullNameElement);
+            XmlElement txnIDElement = inputXmlDoc.CreateElement("TxnID");
+            txnIDElement.InnerText = id;
+            salesReceiptQueryRq.AppendChild(txnIDElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1366,28 +1315,26 @@ namespace DRADEVO.Helpers.QB
         public static string GetAddPaymentXml(Payment payment)
         {
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             //Building message from request
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement paymentAddRq = inputXmlDoc.CreateElement("ReceivePaymentAddRq");
             qbXMLMsgsRqMessage.AppendChild(paymentAddRq);
 
             /*Creating Payment Objects */
             ReceivePaymentAdd paymentAdd = Map<ReceivePaymentAdd>(payment) as ReceivePaymentAdd;
-            XmlDocumentFragment Xml = inputXmlDoc.CreateDocumentFragment();
-            Xml.InnerXml = paymentAdd.Serialize();
+            XmlDocumentFragment fragment = inputXmlDoc.CreateDocumentFragment();
+            fragment.InnerXml = paymentAdd.Serialize();
 
-            paymentAddRq.AppendChild(Xml);
+            paymentAddRq.AppendChild(fragment);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
         
         /// <summary>
@@ -1397,12 +1344,12 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "continueOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             XmlElement txnDeleteQueryRqElement = inputXmlDoc.CreateElement("TxnDelRq");
             txnDeleteQueryRqElement.SetAttribute("requestID", "2");
@@ -1416,9 +1363,7 @@ namespace DRADEVO.Helpers.QB
             txnIDElement.InnerText = payment.TxnID;
             txnDeleteQueryRqElement.AppendChild(txnIDElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1428,58 +1373,54 @@ namespace DRADEVO.Helpers.QB
         public static string GetAddRefundXml(Refund creditCardRefund)
         {
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             //Building message from request
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement paymentAddRq = inputXmlDoc.CreateElement("ARRefundCreditCardAddRq");
-            qbXMLMsgsRqMessage.AppendChild(paymentAddRq);
+            XmlElement refundAddRqElement = inputXmlDoc.CreateElement("ARRefundCreditCardAddRq");
+            qbXMLMsgsRqMessage.AppendChild(refundAddRqElement);
 
             /*Creating Refund Objects */
             object refundAdd = Map<CreditMemoAdd>(creditCardRefund);
-            XmlDocumentFragment Xml = inputXmlDoc.CreateDocumentFragment();
-            Xml.InnerXml = refundAdd.Serialize();
+            XmlDocumentFragment fragment = inputXmlDoc.CreateDocumentFragment();
+            fragment.InnerXml = refundAdd.Serialize();
 
-            paymentAddRq.AppendChild(Xml);
+            refundAddRqElement.AppendChild(fragment);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
         /// Adds a check. Map chooses the check branch from the argument's runtime type.
         /// </summary>
-        public static string GetAddRefundXml(Check creditCardRefund)
+        public static string GetAddCheckXml(Check check)
         {
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             //Building message from request
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement paymentAddRq = inputXmlDoc.CreateElement("CheckAddRq");
-            qbXMLMsgsRqMessage.AppendChild(paymentAddRq);
+            XmlElement checkAddRqElement = inputXmlDoc.CreateElement("CheckAddRq");
+            qbXMLMsgsRqMessage.AppendChild(checkAddRqElement);
 
             /*Creating Check Objects */
-            object refundAdd = Map<CreditMemoAdd>(creditCardRefund);
-            XmlDocumentFragment Xml = inputXmlDoc.CreateDocumentFragment();
-            Xml.InnerXml = refundAdd.Serialize();
+            object checkAdd = Map<CreditMemoAdd>(check);
+            XmlDocumentFragment fragment = inputXmlDoc.CreateDocumentFragment();
+            fragment.InnerXml = checkAdd.Serialize();
 
-            paymentAddRq.AppendChild(Xml);
+            checkAddRqElement.AppendChild(fragment);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1526,26 +1467,24 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement customerQueryRqElement = inputXmlDoc.CreateElement("CompanyQueryRq");
-            qbXMLMsgsRqMessage.AppendChild(customerQueryRqElement);
+            XmlElement companyQueryRqElement = inputXmlDoc.CreateElement("CompanyQueryRq");
+            qbXMLMsgsRqMessage.AppendChild(companyQueryRqElement);
 
             if (!string.IsNullOrEmpty(ownerId))
             {
                 XmlElement ownerIdElement = inputXmlDoc.CreateElement("OwnerID");
                 ownerIdElement.InnerText = ownerId;
-                customerQueryRqElement.AppendChild(ownerIdElement);
+                companyQueryRqElement.AppendChild(ownerIdElement);
             }
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1553,22 +1492,22 @@ namespace DRADEVO.Helpers.QB
         /// requests for the field must use the same name and the same OwnerID, or the software
         /// treats them as different fields.
         /// </summary>
-        public static string GetExtDefAddML(string ownerId)
+        public static string GetExtDefAddXML(string ownerId)
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement customerAddRqElement = inputXmlDoc.CreateElement("DataExtDefAddRq");
-            qbXMLMsgsRqMessage.AppendChild(customerAddRqElement);
+            XmlElement dataExtDefAddRqElement = inputXmlDoc.CreateElement("DataExtDefAddRq");
+            qbXMLMsgsRqMessage.AppendChild(dataExtDefAddRqElement);
 
             XmlElement addElement = inputXmlDoc.CreateElement("DataExtDefAdd");
-            customerAddRqElement.AppendChild(addElement);
+            dataExtDefAddRqElement.AppendChild(addElement);
 
             // OwnerID must come before DataExtName in this request, so keep this order.
             if (!string.IsNullOrEmpty(ownerId))
@@ -1590,9 +1529,7 @@ namespace DRADEVO.Helpers.QB
             assignObjectElement.InnerText = "Company";
             addElement.AppendChild(assignObjectElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1603,19 +1540,19 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
             
-            XmlElement customerAddRqElement = inputXmlDoc.CreateElement("DataExtAddRq");
-            qbXMLMsgsRqMessage.AppendChild(customerAddRqElement);
+            XmlElement dataExtAddRqElement = inputXmlDoc.CreateElement("DataExtAddRq");
+            qbXMLMsgsRqMessage.AppendChild(dataExtAddRqElement);
 
             XmlElement addElement = inputXmlDoc.CreateElement("DataExtAdd");
-            customerAddRqElement.AppendChild(addElement);
+            dataExtAddRqElement.AppendChild(addElement);
 
             if (!string.IsNullOrEmpty(ownerId))
             {
@@ -1640,9 +1577,7 @@ namespace DRADEVO.Helpers.QB
                 addElement.AppendChild(dataExtValueElement);
             }
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1653,45 +1588,43 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
 
-            XmlElement customerAddRqElement = inputXmlDoc.CreateElement("DataExtModRq");
-            qbXMLMsgsRqMessage.AppendChild(customerAddRqElement);
+            XmlElement dataExtModRqElement = inputXmlDoc.CreateElement("DataExtModRq");
+            qbXMLMsgsRqMessage.AppendChild(dataExtModRqElement);
 
-            XmlElement addElement = inputXmlDoc.CreateElement("DataExtMod");
-            customerAddRqElement.AppendChild(addElement);
+            XmlElement dataExtModElement = inputXmlDoc.CreateElement("DataExtMod");
+            dataExtModRqElement.AppendChild(dataExtModElement);
 
             if (!string.IsNullOrEmpty(ownerId))
             {
                 XmlElement ownerIdElement = inputXmlDoc.CreateElement("OwnerID");
                 ownerIdElement.InnerText = ownerId;
-                addElement.AppendChild(ownerIdElement);
+                dataExtModElement.AppendChild(ownerIdElement);
             }
 
             XmlElement dataExtNameElement = inputXmlDoc.CreateElement("DataExtName");
             dataExtNameElement.InnerText = "DRADEVOCompanyId";
-            addElement.AppendChild(dataExtNameElement);
+            dataExtModElement.AppendChild(dataExtNameElement);
 
             XmlElement dataExtOtherTypeElement = inputXmlDoc.CreateElement("OtherDataExtType");
             dataExtOtherTypeElement.InnerText = "Company";
-            addElement.AppendChild(dataExtOtherTypeElement);
+            dataExtModElement.AppendChild(dataExtOtherTypeElement);
 
             if (!string.IsNullOrEmpty(id))
             {
                 XmlElement dataExtValueElement = inputXmlDoc.CreateElement("DataExtValue");
                 dataExtValueElement.InnerText = id;
-                addElement.AppendChild(dataExtValueElement);
+                dataExtModElement.AppendChild(dataExtValueElement);
             }
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1701,19 +1634,17 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement customerQueryRqElement = inputXmlDoc.CreateElement("ItemServiceQueryRq");
-            qbXMLMsgsRqMessage.AppendChild(customerQueryRqElement);
+            XmlElement itemServiceQueryRqElement = inputXmlDoc.CreateElement("ItemServiceQueryRq");
+            qbXMLMsgsRqMessage.AppendChild(itemServiceQueryRqElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1723,52 +1654,48 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement customerQueryRqElement = inputXmlDoc.CreateElement("AccountQueryRq");
-            qbXMLMsgsRqMessage.AppendChild(customerQueryRqElement);
+            XmlElement accountQueryRqElement = inputXmlDoc.CreateElement("AccountQueryRq");
+            qbXMLMsgsRqMessage.AppendChild(accountQueryRqElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
         
         /// <summary>
         /// Adds an account. atype must be one of the software's account type names, sent as is.
         /// </summary>
-        public static string GetAddAccountXml(string name, string atype)
+        public static string GetAddAccountXml(string name, string accountType)
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement customerQueryRqElement = inputXmlDoc.CreateElement("AccountAddRq");
-            qbXMLMsgsRqMessage.AppendChild(customerQueryRqElement);
+            XmlElement accountAddRqElement = inputXmlDoc.CreateElement("AccountAddRq");
+            qbXMLMsgsRqMessage.AppendChild(accountAddRqElement);
 
             XmlElement addElement = inputXmlDoc.CreateElement("AccountAdd");
-            customerQueryRqElement.AppendChild(addElement);
+            accountAddRqElement.AppendChild(addElement);
 
             XmlElement nameElement = inputXmlDoc.CreateElement("Name");
             nameElement.InnerText = name;
             addElement.AppendChild(nameElement);
 
-            XmlElement atypeElement = inputXmlDoc.CreateElement("AccountType");
-            atypeElement.InnerText = atype;
-            addElement.AppendChild(atypeElement);
+            XmlElement accountTypeElement = inputXmlDoc.CreateElement("AccountType");
+            accountTypeElement.InnerText = accountType;
+            addElement.AppendChild(accountTypeElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -1778,19 +1705,17 @@ namespace DRADEVO.Helpers.QB
         {
             // Create the XML request document 
             XmlDocument inputXmlDoc = CreateQBXMLDoc();
-            XmlElement qbXMLMsgsRqElement = inputXmlDoc.CreateElement("QBXML");
-            inputXmlDoc.AppendChild(qbXMLMsgsRqElement);
+            XmlElement qbXMLElement = inputXmlDoc.CreateElement("QBXML");
+            inputXmlDoc.AppendChild(qbXMLElement);
 
             XmlElement qbXMLMsgsRqMessage = inputXmlDoc.CreateElement("QBXMLMsgsRq");
             qbXMLMsgsRqMessage.SetAttribute("onError", "stopOnError");
-            qbXMLMsgsRqElement.AppendChild(qbXMLMsgsRqMessage);
+            qbXMLElement.AppendChild(qbXMLMsgsRqMessage);
 
-            XmlElement customerQueryRqElement = inputXmlDoc.CreateElement("PaymentMethodQueryRq");
-            qbXMLMsgsRqMessage.AppendChild(customerQueryRqElement);
+            XmlElement paymentMethodQueryRqElement = inputXmlDoc.CreateElement("PaymentMethodQueryRq");
+            qbXMLMsgsRqMessage.AppendChild(paymentMethodQueryRqElement);
 
-            string resp = inputXmlDoc.OuterXml;
-
-            return resp;
+            return inputXmlDoc.OuterXml;
         }
 
         /// <summary>
@@ -2095,35 +2020,35 @@ namespace DRADEVO.Helpers.QB
                 }
                 else if (obj.GetType() == typeof(Invoice))
                 {
-                    var obj1 = obj as Entities.Invoice;
+                    var entityInvoice = obj as Entities.Invoice;
 
-                    if (obj1 != null)
+                    if (entityInvoice != null)
                     {
                         // The customer is sent by full name only. Item lines keep the order of
                         // InvoiceItems.
-                        InvoiceAdd invoice = new InvoiceAdd { RefNumber = obj1.RefNumber, CustomerRef = new CustomerRef(), Items = new List<object>() };
-                        invoice.CustomerRef.FullName = obj1.CustomerName;
+                        InvoiceAdd invoice = new InvoiceAdd { RefNumber = entityInvoice.RefNumber, CustomerRef = new CustomerRef(), Items = new List<object>() };
+                        invoice.CustomerRef.FullName = entityInvoice.CustomerName;
 
                         // Only the date part is sent; for example, 2021-07-09 14:00 becomes
                         // "2021-07-09".
-                        if (obj1.TxnDate != null) invoice.TxnDate = obj1.TxnDate.Value.ToString("yyyy-MM-dd");
+                        if (entityInvoice.TxnDate != null) invoice.TxnDate = entityInvoice.TxnDate.Value.ToString("yyyy-MM-dd");
 
-                        if (obj1.BillAddress != null)
+                        if (entityInvoice.BillAddress != null)
                         {
                             invoice.BillAddress = new BillAddress
                             {
-                                Addr1 = obj1.BillAddress.Address1,
-                                Addr2 = obj1.BillAddress.Address2,
-                                City = obj1.BillAddress.City,
-                                State = obj1.BillAddress.State,
-                                PostalCode = obj1.BillAddress.PostalCode,
-                                Country = obj1.BillAddress.Country,
-                                Note = obj1.BillAddress.Note
+                                Addr1 = entityInvoice.BillAddress.Address1,
+                                Addr2 = entityInvoice.BillAddress.Address2,
+                                City = entityInvoice.BillAddress.City,
+                                State = entityInvoice.BillAddress.State,
+                                PostalCode = entityInvoice.BillAddress.PostalCode,
+                                Country = entityInvoice.BillAddress.Country,
+                                Note = entityInvoice.BillAddress.Note
                             };
                         }
-                        if (obj1.InvoiceItems != null)
+                        if (entityInvoice.InvoiceItems != null)
                         {
-                            foreach (var item in obj1.InvoiceItems)
+                            foreach (var item in entityInvoice.InvoiceItems)
                             {
                                 // Null items in the list are skipped.
                                 if (item != null)
@@ -2142,23 +2067,23 @@ namespace DRADEVO.Helpers.QB
                 }
                 else if (obj.GetType() == typeof(QBXMLQBXMLMsgsRsInvoiceQueryRsInvoiceRet))
                 {
-                    QBXMLQBXMLMsgsRsInvoiceQueryRsInvoiceRet obj1 = obj as QBXMLQBXMLMsgsRsInvoiceQueryRsInvoiceRet;
+                    QBXMLQBXMLMsgsRsInvoiceQueryRsInvoiceRet invoiceRet = obj as QBXMLQBXMLMsgsRsInvoiceQueryRsInvoiceRet;
 
-                    if (obj1 != null)
+                    if (invoiceRet != null)
                     {
                         Entities.Invoice invoice = new Entities.Invoice
                         {
-                            TxnID = obj1.TxnID,
-                            RefNumber = obj1.RefNumber,
+                            TxnID = invoiceRet.TxnID,
+                            RefNumber = invoiceRet.RefNumber,
                             InvoiceItems = new List<Entities.InvoiceItem>(),
                             Payments = new List<Entities.Payment>()
                         };
 
                         // Fields missing from a line keep their defaults. Numbers are parsed and
                         // throw on bad text.
-                        if (obj1.InvoiceLineRet != null && obj1.InvoiceLineRet.Length > 0)
+                        if (invoiceRet.InvoiceLineRet != null && invoiceRet.InvoiceLineRet.Length > 0)
                         {
-                            foreach (DRADEVO.Helpers.QB.InvoiceLineRet item in obj1.InvoiceLineRet)
+                            foreach (DRADEVO.Helpers.QB.InvoiceLineRet item in invoiceRet.InvoiceLineRet)
                             {
                                 Entities.InvoiceItem invoiceLine = new Entities.InvoiceItem();
 
@@ -2210,9 +2135,9 @@ namespace DRADEVO.Helpers.QB
 
                         // Line groups are added after the plain lines, as single items. The group
                         // item reference fills ItemRef.
-                        if (obj1.InvoiceLineGroupRet != null && obj1.InvoiceLineGroupRet.Length > 0)
+                        if (invoiceRet.InvoiceLineGroupRet != null && invoiceRet.InvoiceLineGroupRet.Length > 0)
                         {
-                            foreach (DRADEVO.Helpers.QB.QBXMLQBXMLMsgsRsInvoiceQueryRsInvoiceRetInvoiceLineGroupRet item in obj1.InvoiceLineGroupRet)
+                            foreach (DRADEVO.Helpers.QB.QBXMLQBXMLMsgsRsInvoiceQueryRsInvoiceRetInvoiceLineGroupRet item in invoiceRet.InvoiceLineGroupRet)
                             {
                                 Entities.InvoiceItem group = new Entities.InvoiceItem();
 
@@ -2248,9 +2173,9 @@ namespace DRADEVO.Helpers.QB
                         }
 
                         //adding payments
-                        if (obj1.LinkedTxn != null && obj1.LinkedTxn.Length > 0)
+                        if (invoiceRet.LinkedTxn != null && invoiceRet.LinkedTxn.Length > 0)
                         {
-                            foreach (DRADEVO.Helpers.QB.QBXMLQBXMLMsgsRsInvoiceQueryRsInvoiceRetLinkedTxn item in obj1.LinkedTxn)
+                            foreach (DRADEVO.Helpers.QB.QBXMLQBXMLMsgsRsInvoiceQueryRsInvoiceRetLinkedTxn item in invoiceRet.LinkedTxn)
                             {
                                 Entities.Payment payment = new Entities.Payment();
 
@@ -2268,143 +2193,143 @@ namespace DRADEVO.Helpers.QB
                             }
                         }
 
-                        if (obj1.TimeCreated != null)
+                        if (invoiceRet.TimeCreated != null)
                         {
-                            invoice.EditSequence = int.Parse(obj1.EditSequence);
+                            invoice.EditSequence = int.Parse(invoiceRet.EditSequence);
                         }
 
-                        if (obj1.TxnNumber != null)
+                        if (invoiceRet.TxnNumber != null)
                         {
-                            invoice.TxnNumber = int.Parse(obj1.TxnNumber);
+                            invoice.TxnNumber = int.Parse(invoiceRet.TxnNumber);
                         }
 
-                        if (obj1.IsPending != null)
+                        if (invoiceRet.IsPending != null)
                         {
-                            invoice.IsPending = bool.Parse(obj1?.IsPending);
+                            invoice.IsPending = bool.Parse(invoiceRet?.IsPending);
                         }
 
-                        if (obj1.IsFinanceCharge != null)
+                        if (invoiceRet.IsFinanceCharge != null)
                         {
-                            invoice.IsFinanceCharge = bool.Parse(obj1?.IsFinanceCharge);
+                            invoice.IsFinanceCharge = bool.Parse(invoiceRet?.IsFinanceCharge);
                         }
 
-                        if (obj1.SalesTaxPercentage != null)
+                        if (invoiceRet.SalesTaxPercentage != null)
                         {
-                            invoice.SalesTaxPercentage = Double.Parse(obj1.SalesTaxPercentage);
+                            invoice.SalesTaxPercentage = Double.Parse(invoiceRet.SalesTaxPercentage);
                         }
 
-                        if (obj1.SalesTaxTotal != null)
+                        if (invoiceRet.SalesTaxTotal != null)
                         {
-                            invoice.SalesTaxTotal = Double.Parse(obj1.SalesTaxTotal);
+                            invoice.SalesTaxTotal = Double.Parse(invoiceRet.SalesTaxTotal);
                         }
 
-                        if (obj1.AppliedAmount != null)
+                        if (invoiceRet.AppliedAmount != null)
                         {
-                            invoice.AppliedAmount = Double.Parse(obj1.AppliedAmount);
+                            invoice.AppliedAmount = Double.Parse(invoiceRet.AppliedAmount);
                         }
 
-                        if (obj1.BalanceRemaining != null)
+                        if (invoiceRet.BalanceRemaining != null)
                         {
-                            invoice.BalanceRemaining = Double.Parse(obj1.BalanceRemaining);
+                            invoice.BalanceRemaining = Double.Parse(invoiceRet.BalanceRemaining);
                         }
 
-                        if (obj1.SalesTaxPercentage != null)
+                        if (invoiceRet.SalesTaxPercentage != null)
                         {
-                            invoice.SalesTaxPercentage = Double.Parse(obj1.SalesTaxPercentage);
+                            invoice.SalesTaxPercentage = Double.Parse(invoiceRet.SalesTaxPercentage);
                         }
 
-                        if (obj1.IsPaid != null)
+                        if (invoiceRet.IsPaid != null)
                         {
-                            invoice.IsPaid = bool.Parse(obj1.IsPaid);
+                            invoice.IsPaid = bool.Parse(invoiceRet.IsPaid);
                         }
 
-                        if (obj1.TimeModified != null)
+                        if (invoiceRet.TimeModified != null)
                         {
                             // DateTime.Parse turns an offset-bearing timestamp into local time.
-                            invoice.TimeModified = DateTime.Parse(obj1.TimeModified);
+                            invoice.TimeModified = DateTime.Parse(invoiceRet.TimeModified);
                         }
 
-                        if (obj1.TxnDate != null)
+                        if (invoiceRet.TxnDate != null)
                         {
-                            invoice.TxnDate = DateTime.Parse(obj1.TxnDate);
+                            invoice.TxnDate = DateTime.Parse(invoiceRet.TxnDate);
                         }
 
-                        if (obj1.DueDate != null)
+                        if (invoiceRet.DueDate != null)
                         {
-                            invoice.DueDate = DateTime.Parse(obj1.DueDate);
+                            invoice.DueDate = DateTime.Parse(invoiceRet.DueDate);
                         }
 
-                        if (obj1.ShipDate != null)
+                        if (invoiceRet.ShipDate != null)
                         {
-                            invoice.ShipDate = DateTime.Parse(obj1.ShipDate);
+                            invoice.ShipDate = DateTime.Parse(invoiceRet.ShipDate);
                         }
 
-                        if (obj1.Subtotal != null)
+                        if (invoiceRet.Subtotal != null)
                         {
-                            invoice.Subtotal = Double.Parse(obj1.Subtotal);
+                            invoice.Subtotal = Double.Parse(invoiceRet.Subtotal);
                         }
 
-                        if (obj1.BalanceRemaining != null)
+                        if (invoiceRet.BalanceRemaining != null)
                         {
-                            invoice.BalanceRemaining = Double.Parse(obj1.BalanceRemaining);
+                            invoice.BalanceRemaining = Double.Parse(invoiceRet.BalanceRemaining);
                         }
 
 
                         // CustomerName and CustomerRef.FullName hold the same value, taken from
                         // the first customer reference.
-                        if (obj1.CustomerRef != null && obj1.CustomerRef.Length > 0)
+                        if (invoiceRet.CustomerRef != null && invoiceRet.CustomerRef.Length > 0)
                         {
-                            invoice.CustomerName = obj1.CustomerRef[0].FullName;
+                            invoice.CustomerName = invoiceRet.CustomerRef[0].FullName;
 
                             invoice.CustomerRef = new Entities.Reference
                             {
-                                ListID = obj1.CustomerRef[0].ListID,
-                                FullName = obj1.CustomerRef[0].FullName
+                                ListID = invoiceRet.CustomerRef[0].ListID,
+                                FullName = invoiceRet.CustomerRef[0].FullName
                             };
                         }
 
-                        if (obj1.ARAccountRef != null && obj1.ARAccountRef.Length > 0)
+                        if (invoiceRet.ARAccountRef != null && invoiceRet.ARAccountRef.Length > 0)
                         {
                             invoice.ARAccountRef = new Entities.Reference
                             {
-                                ListID = obj1.ARAccountRef[0].ListID,
-                                FullName = obj1.ARAccountRef[0].FullName
+                                ListID = invoiceRet.ARAccountRef[0].ListID,
+                                FullName = invoiceRet.ARAccountRef[0].FullName
                             };
                         }
 
-                        if (obj1.TemplateRef != null && obj1.TemplateRef.Length > 0)
+                        if (invoiceRet.TemplateRef != null && invoiceRet.TemplateRef.Length > 0)
                         {
                             invoice.TemplateRef = new Entities.Reference
                             {
-                                ListID = obj1.TemplateRef[0].ListID,
-                                FullName = obj1.TemplateRef[0].FullName
+                                ListID = invoiceRet.TemplateRef[0].ListID,
+                                FullName = invoiceRet.TemplateRef[0].FullName
                             };
                         }
 
-                        if (obj1.ShipMethodRef != null && obj1.ShipMethodRef.Length > 0)
+                        if (invoiceRet.ShipMethodRef != null && invoiceRet.ShipMethodRef.Length > 0)
                         {
                             invoice.ShipMethodRef = new Entities.Reference
                             {
-                                ListID = obj1.ShipMethodRef[0].ListID,
-                                FullName = obj1.ShipMethodRef[0].FullName
+                                ListID = invoiceRet.ShipMethodRef[0].ListID,
+                                FullName = invoiceRet.ShipMethodRef[0].FullName
                             };
                         }
 
-                        if (obj1.ItemSalesTaxRef != null && obj1.ItemSalesTaxRef.Length > 0)
+                        if (invoiceRet.ItemSalesTaxRef != null && invoiceRet.ItemSalesTaxRef.Length > 0)
                         {
                             invoice.ItemSalesTaxRef = new Entities.Reference
                             {
-                                ListID = obj1.ItemSalesTaxRef[0].ListID,
-                                FullName = obj1.ItemSalesTaxRef[0].FullName
+                                ListID = invoiceRet.ItemSalesTaxRef[0].ListID,
+                                FullName = invoiceRet.ItemSalesTaxRef[0].FullName
                             };
                         }
 
-                        if (obj1.CustomerSalesTaxCodeRef != null && obj1.CustomerSalesTaxCodeRef.Length > 0)
+                        if (invoiceRet.CustomerSalesTaxCodeRef != null && invoiceRet.CustomerSalesTaxCodeRef.Length > 0)
                         {
                             invoice.CustomerSalesTaxCodeRef = new Entities.Reference
                             {
-                                ListID = obj1.CustomerSalesTaxCodeRef[0].ListID,
-                                FullName = obj1.CustomerSalesTaxCodeRef[0].FullName
+                                ListID = invoiceRet.CustomerSalesTaxCodeRef[0].ListID,
+                                FullName = invoiceRet.CustomerSalesTaxCodeRef[0].FullName
                             };
                         }
                         return invoice;
@@ -2659,17 +2584,17 @@ namespace DRADEVO.Helpers.QB
                 }
                 else if (obj.GetType() == typeof(QBEntities.SalesReceiptRet))
                 {
-                    QBEntities.SalesReceiptRet sales = obj as QBEntities.SalesReceiptRet;
+                    QBEntities.SalesReceiptRet salesReceiptRet = obj as QBEntities.SalesReceiptRet;
 
                     // CustomerRef starts out empty and is filled only when the reply has one. The
                     // AR account is always null.
-                    DRADEVO.Helpers.QB.Entities.SalesReceipt salesAdd = new Entities.SalesReceipt
+                    DRADEVO.Helpers.QB.Entities.SalesReceipt salesReceipt = new Entities.SalesReceipt
                     {
-                        TxnID = sales.TxnID,
-                        DueDate = sales.DueDate,
-                        RefNumber = sales.RefNumber,
-                        Subtotal = Convert.ToDouble(sales.Subtotal),
-                        TotalAmount = Convert.ToDouble(sales.TotalAmount),
+                        TxnID = salesReceiptRet.TxnID,
+                        DueDate = salesReceiptRet.DueDate,
+                        RefNumber = salesReceiptRet.RefNumber,
+                        Subtotal = Convert.ToDouble(salesReceiptRet.Subtotal),
+                        TotalAmount = Convert.ToDouble(salesReceiptRet.TotalAmount),
                         CustomerRef = new Entities.Reference
                         {
 
@@ -2677,20 +2602,20 @@ namespace DRADEVO.Helpers.QB
                         ARAccountRef = null
                     };
 
-                    if (sales.CustomerRef != null)
+                    if (salesReceiptRet.CustomerRef != null)
                     {
-                        salesAdd.CustomerRef.FullName = sales.CustomerRef.FullName;
-                        salesAdd.CustomerRef.ListID = sales.CustomerRef.ListID;
+                        salesReceipt.CustomerRef.FullName = salesReceiptRet.CustomerRef.FullName;
+                        salesReceipt.CustomerRef.ListID = salesReceiptRet.CustomerRef.ListID;
                     }
 
-                    return salesAdd;
+                    return salesReceipt;
                 }
             }
-            catch (Exception inner)
+            catch (Exception ex)
             {
                 // The mapping error is logged with the current site id before it is rethrown.
-                DRADEVO.Helpers.Log.Log.Error(inner, "QB Inner Mapping Error", AccessData.DB.SiteId);
-                throw inner;
+                DRADEVO.Helpers.Log.Log.Error(ex, "QB Inner Mapping Error", AccessData.DB.SiteId);
+                throw ex;
             }
 
             return null;

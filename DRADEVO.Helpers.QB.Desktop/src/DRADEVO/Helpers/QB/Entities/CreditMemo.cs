@@ -36,9 +36,9 @@ namespace DRADEVO.Helpers.QB.Entities
         /// </summary>
         public void GetPaymentMethods()
         {
-            foreach (Refund payment in Refunds)
+            foreach (Refund refund in Refunds)
             {
-                payment.GetPaymentMethod();
+                refund.GetPaymentMethod();
             }
         }
 
@@ -50,16 +50,16 @@ namespace DRADEVO.Helpers.QB.Entities
         {
             try
             {
-                string requeststring = XMLGenerator.GetAddRefundXml(refund);
-                string response = Desktop.QBProcessRequest(requeststring, null, "");
+                string request = XMLGenerator.GetAddRefundXml(refund);
+                string response = Desktop.QBProcessRequest(request, null, "");
 
                 // Load the response XML to an XmlDocument
-                XmlDocument responsexmldoc = new XmlDocument();
+                XmlDocument responseXmlDoc = new XmlDocument();
                 // LoadXml throws XmlException if the response is not well-formed XML.
-                responsexmldoc.LoadXml(response);
+                responseXmlDoc.LoadXml(response);
 
                 // find if response contains ARRefundCreditCardAddRs
-                XmlNodeList refundResponse = responsexmldoc.GetElementsByTagName("ARRefundCreditCardAddRs");
+                XmlNodeList refundResponse = responseXmlDoc.GetElementsByTagName("ARRefundCreditCardAddRs");
                 // With zero or several ARRefundCreditCardAddRs elements, nothing is checked or
                 // recorded. The refund keeps its old TxnID and no error is raised.
                 if (refundResponse.Count == 1)
@@ -77,7 +77,7 @@ namespace DRADEVO.Helpers.QB.Entities
                     }
 
                     // set TxnID of refund
-                    string txnID = responsexmldoc.GetElementsByTagName("TxnID")[0].InnerText;
+                    string txnID = responseXmlDoc.GetElementsByTagName("TxnID")[0].InnerText;
                     // Uses the first TxnID element anywhere in the response. If there is none, the
                     // null item makes InnerText throw.
                     refund.TxnID = txnID;
@@ -103,15 +103,15 @@ namespace DRADEVO.Helpers.QB.Entities
         {
             try
             {
-                string requeststring = XMLGenerator.GetDeleteRefundXML(refund);
-                string response = Desktop.QBProcessRequest(requeststring, null, "");
+                string request = XMLGenerator.GetDeleteRefundXML(refund);
+                string response = Desktop.QBProcessRequest(request, null, "");
 
                 // Load the response XML to an XmlDocument
-                XmlDocument responsexmldoc = new XmlDocument();
-                responsexmldoc.LoadXml(response);
+                XmlDocument responseXmlDoc = new XmlDocument();
+                responseXmlDoc.LoadXml(response);
 
                 // find if response contains TxnDelRs
-                XmlNodeList refundResponse = responsexmldoc.GetElementsByTagName("TxnDelRs");
+                XmlNodeList refundResponse = responseXmlDoc.GetElementsByTagName("TxnDelRs");
                 // If there is not exactly one TxnDelRs element, the list is untouched and no error
                 // is raised.
                 if (refundResponse.Count == 1)

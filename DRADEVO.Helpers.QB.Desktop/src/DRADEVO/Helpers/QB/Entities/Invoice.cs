@@ -84,17 +84,17 @@ namespace DRADEVO.Helpers.QB.Entities
             // apply payment
             try
             {
-                string requeststring = XMLGenerator.GetAddPaymentXml(payment);
-                string response = Desktop.QBProcessRequest(requeststring, null, "");
+                string request = XMLGenerator.GetAddPaymentXml(payment);
+                string response = Desktop.QBProcessRequest(request, null, "");
 
                 // Load the response XML to an XmlDocument
-                XmlDocument responsexmldoc = new XmlDocument();
+                XmlDocument responseXmlDoc = new XmlDocument();
                 // LoadXml throws XmlException on a malformed response. By then the payment already
                 // carries the new customer reference and link.
-                responsexmldoc.LoadXml(response);
+                responseXmlDoc.LoadXml(response);
 
                 // find if response contains ReceivePaymentAddRs
-                XmlNodeList paymentResponse = responsexmldoc.GetElementsByTagName("ReceivePaymentAddRs");
+                XmlNodeList paymentResponse = responseXmlDoc.GetElementsByTagName("ReceivePaymentAddRs");
                 // With zero or several ReceivePaymentAddRs elements, nothing is checked. The
                 // payment is not added and no error is raised.
                 if (paymentResponse.Count == 1)
@@ -112,7 +112,7 @@ namespace DRADEVO.Helpers.QB.Entities
                     }
 
                     // set TxnID of payment
-                    string txnID = responsexmldoc.GetElementsByTagName("TxnID")[0].InnerText;
+                    string txnID = responseXmlDoc.GetElementsByTagName("TxnID")[0].InnerText;
                     // Uses the first TxnID element anywhere in the response. If there is none, the
                     // null item makes InnerText throw.
                     payment.TxnID = txnID;
@@ -150,15 +150,15 @@ namespace DRADEVO.Helpers.QB.Entities
 
             try
             {
-                string requeststring = XMLGenerator.GetDeletePaymentXML(payment);
-                string response = Desktop.QBProcessRequest(requeststring, null, "");
+                string request = XMLGenerator.GetDeletePaymentXML(payment);
+                string response = Desktop.QBProcessRequest(request, null, "");
 
                 // Load the response XML to an XmlDocument
-                XmlDocument responsexmldoc = new XmlDocument();
-                responsexmldoc.LoadXml(response);
+                XmlDocument responseXmlDoc = new XmlDocument();
+                responseXmlDoc.LoadXml(response);
 
                 // find if response contains TxnDelRs
-                XmlNodeList paymentResponse = responsexmldoc.GetElementsByTagName("TxnDelRs");
+                XmlNodeList paymentResponse = responseXmlDoc.GetElementsByTagName("TxnDelRs");
                 // On a zero status, every payment sharing this TxnID is removed. A null TxnID
                 // removes all payments whose TxnID is null. If there is not exactly one TxnDelRs
                 // element, the list is untouched.

@@ -13,11 +13,10 @@ namespace DRADEVO.Helpers.QB.Helpers {
 		/// </summary>
 		public static string ParseToXmlString( this object obj) {
 			try {
-				var xsSubmit = new XmlSerializer(obj.GetType());
-				var sww = new StringWriter();
-				xsSubmit.Serialize(sww, obj);
-				string xmlString = sww.ToString();
-				return xmlString;
+				var serializer = new XmlSerializer(obj.GetType());
+				var writer = new StringWriter();
+				serializer.Serialize(writer, obj);
+				return writer.ToString();
 			} catch (Exception) {
 			}
 			return null;
@@ -37,25 +36,25 @@ namespace DRADEVO.Helpers.QB.Helpers {
 		/// document holds no indentation nodes.
 		/// </summary>
 		public static XmlDocument ParseToXml( this object obj) {
-			var xsSubmit = new XmlSerializer(obj.GetType());
+			var serializer = new XmlSerializer(obj.GetType());
 
-			XmlDocument responseXmlDoc = null;
-			using (var stringStream = new MemoryStream()) {
-				xsSubmit.Serialize(stringStream, obj);
+			XmlDocument document = null;
+			using (var stream = new MemoryStream()) {
+				serializer.Serialize(stream, obj);
 
 				// Rewind after writing, or the reader starts at the end and Load fails on an empty
 				// stream.
-				stringStream.Position = 0;
+				stream.Position = 0;
 
-				XmlReaderSettings rs = new XmlReaderSettings();
-				rs.IgnoreWhitespace = true;
+				XmlReaderSettings settings = new XmlReaderSettings();
+				settings.IgnoreWhitespace = true;
 
-				using (var xtr = XmlReader.Create(stringStream, rs)) {
-					responseXmlDoc = new XmlDocument();
-					responseXmlDoc.Load(xtr);
+				using (var reader = XmlReader.Create(stream, settings)) {
+					document = new XmlDocument();
+					document.Load(reader);
 				}
 			}
-			return responseXmlDoc;
+			return document;
 		}
 	}
 }
