@@ -471,11 +471,11 @@ namespace DRADEVO.Helpers.EVNENIX
             // caught and propagates to the caller.
             string ProcessCreditCardResult = "";
 
-            // OrderNumber, RequestedBy and BusinessLevel are fixed values here and cannot be set
+            // CompanyAccount, ConsumerIP and SalesTax are fixed values here and cannot be set
             // by callers.
-            string OrderNumber = "";
-            string RequestedBy = "";
-            double BusinessLevel = 0;
+            string CompanyAccount = "";
+            string ConsumerIP = "";
+            double SalesTax = 0;
 
             if (GatewayLiveMode)
             {
@@ -488,7 +488,7 @@ namespace DRADEVO.Helpers.EVNENIX
 
                     // TransactionDate is optional in the signature; without it today's date is sent
                     // in either mode.
-                    ProcessCreditCardResult = (await api.ProcessCreditCardAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, GatewayLiveMode)).Body.ProcessCreditCardResult;
+                    ProcessCreditCardResult = (await api.ProcessCreditCardAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, GatewayLiveMode)).Body.ProcessCreditCardResult;
                 }
             }
             else
@@ -499,7 +499,7 @@ namespace DRADEVO.Helpers.EVNENIX
 
                     // The demo client's async method returns the string directly, with no Body
                     // wrapper. That is why the two branches read the result differently.
-                    ProcessCreditCardResult = await api.ProcessCreditCardAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, GatewayLiveMode);
+                    ProcessCreditCardResult = await api.ProcessCreditCardAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, GatewayLiveMode);
                 }
             }
 
@@ -533,8 +533,8 @@ namespace DRADEVO.Helpers.EVNENIX
         {
             string ProcessCreditCardTokenResult = "";
 
-            double BusinessLevel = 0;
-            string RequestedBy = "";
+            double SalesTax = 0;
+            string ConsumerIP = "";
 
             if (GatewayLiveMode)
             {
@@ -544,7 +544,7 @@ namespace DRADEVO.Helpers.EVNENIX
 
                     // Arguments are positional and follow the service's own order, which differs
                     // from this method's parameter order. Keep them aligned when editing.
-                    ProcessCreditCardTokenResult = (await api.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, BusinessLevel, RequestedBy, GatewayLiveMode)).Body.ProcessCreditCardTokenResult;
+                    ProcessCreditCardTokenResult = (await api.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, SalesTax, ConsumerIP, GatewayLiveMode)).Body.ProcessCreditCardTokenResult;
                 }
             }
             else
@@ -553,7 +553,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    ProcessCreditCardTokenResult = await api.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, BusinessLevel, RequestedBy, GatewayLiveMode);
+                    ProcessCreditCardTokenResult = await api.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, SalesTax, ConsumerIP, GatewayLiveMode);
                 }
             }
 
@@ -589,7 +589,7 @@ namespace DRADEVO.Helpers.EVNENIX
         {
             string SaveCreditCardTokenResult = "";
 
-            string RequestedBy = "";
+            string ConsumerIP = "";
 
             if (GatewayLiveMode)
             {
@@ -597,7 +597,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    SaveCreditCardTokenResult = (await api.SaveCreditCardTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, CreditCardNumber, ExpirationDate, CompanyName, RequestedBy, GatewayLiveMode)).Body.SaveCreditCardTokenResult;
+                    SaveCreditCardTokenResult = (await api.SaveCreditCardTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, CreditCardNumber, ExpirationDate, CompanyName, ConsumerIP, GatewayLiveMode)).Body.SaveCreditCardTokenResult;
                 }
             }
             else
@@ -606,7 +606,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    SaveCreditCardTokenResult = await api.SaveCreditCardTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, CreditCardNumber, ExpirationDate, CompanyName, RequestedBy, GatewayLiveMode);
+                    SaveCreditCardTokenResult = await api.SaveCreditCardTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, CreditCardNumber, ExpirationDate, CompanyName, ConsumerIP, GatewayLiveMode);
                 }
             }
 
@@ -651,7 +651,7 @@ namespace DRADEVO.Helpers.EVNENIX
         {
             string SetupAutoCardResult = "";
 
-            string RequestedBy = "";
+            string ConsumerIP = "";
 
             if (GatewayLiveMode)
             {
@@ -661,7 +661,7 @@ namespace DRADEVO.Helpers.EVNENIX
 
                     // StartDate is passed as a DateTime, not as formatted text, so the month-first
                     // formatting of the form posts does not apply.
-                    SetupAutoCardResult = (await api.SetupAutoCardAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CCNumber, ExpirationDate, CompanyName, Custom1, Custom2, Custom3, Description, StartDate, AutoSchedule, RequestedBy, GatewayLiveMode)).Body.SetupAutoCardResult;
+                    SetupAutoCardResult = (await api.SetupAutoCardAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CCNumber, ExpirationDate, CompanyName, Custom1, Custom2, Custom3, Description, StartDate, AutoSchedule, ConsumerIP, GatewayLiveMode)).Body.SetupAutoCardResult;
                 }
             }
             else
@@ -670,7 +670,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    SetupAutoCardResult = await api.SetupAutoCardAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CCNumber, ExpirationDate, CompanyName, Custom1, Custom2, Custom3, Description, StartDate, AutoSchedule, RequestedBy, GatewayLiveMode);
+                    SetupAutoCardResult = await api.SetupAutoCardAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CCNumber, ExpirationDate, CompanyName, Custom1, Custom2, Custom3, Description, StartDate, AutoSchedule, ConsumerIP, GatewayLiveMode);
                 }
             }
 
@@ -906,9 +906,9 @@ namespace DRADEVO.Helpers.EVNENIX
         {
             string ProcessCreditCardResult = "";
 
-            string OrderNumber = "";
-            string RequestedBy = "";
-            double BusinessLevel = 0;
+            string CompanyAccount = "";
+            string ConsumerIP = "";
+            double SalesTax = 0;
 
             if (GatewayLiveMode)
             {
@@ -916,12 +916,12 @@ namespace DRADEVO.Helpers.EVNENIX
                 {
                     // An empty invoice model is always sent. No invoice fields are filled from the
                     // caller's arguments.
-                    galbeliaService.InvoiceBindingModel e3InvoiceBindingModel = new galbeliaService.InvoiceBindingModel();
+                    galbeliaService.InvoiceBindingModel Invoice = new galbeliaService.InvoiceBindingModel();
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
                     // The Level 3 reply is read from Body like the other live calls, with no null
                     // check on the wrapper.
-                    ProcessCreditCardResult = (await api.ProcessCreditCardLevel3Async(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, e3InvoiceBindingModel, GatewayLiveMode)).Body.ProcessCreditCardLevel3Result;
+                    ProcessCreditCardResult = (await api.ProcessCreditCardLevel3Async(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, Invoice, GatewayLiveMode)).Body.ProcessCreditCardLevel3Result;
                 }
             }
             else
@@ -930,10 +930,10 @@ namespace DRADEVO.Helpers.EVNENIX
                 {
                     // The demo namespace has its own InvoiceBindingModel type. The live type
                     // cannot be passed to the demo client.
-                    galbeliaDemoService.InvoiceBindingModel e3InvoiceBindingModel = new galbeliaDemoService.InvoiceBindingModel();
+                    galbeliaDemoService.InvoiceBindingModel Invoice = new galbeliaDemoService.InvoiceBindingModel();
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    ProcessCreditCardResult = await demo.ProcessCreditCardLevel3Async(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, OrderNumber, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, BusinessLevel, RequestedBy, e3InvoiceBindingModel, GatewayLiveMode);
+                    ProcessCreditCardResult = await demo.ProcessCreditCardLevel3Async(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, Invoice, GatewayLiveMode);
                 }
             }
 

@@ -91,7 +91,7 @@ namespace DRADEVO.Helpers.EVNENIX
             string result = await Api.Post(data, SiteID);
 
             if (string.IsNullOrEmpty(result) && !Api.IsSuccessStatus)
-                result = ($"Failed when Call Api!.");
+                result = "Failed when Call Api!.";
             return new ApiResult(result);
         }
         public async Task<ApiResult> ProcessTokenApi(string SiteID, string SiteKey, string APIKey, string Token, double Amount, string EntryClassCode, bool GatewayLiveMode, string TransactionType = null, DateTime? TransactionDate = null, string Description = null, string Custom1 = null, string Custom2 = null, string Custom3 = null)
@@ -136,7 +136,7 @@ namespace DRADEVO.Helpers.EVNENIX
             string result = await Api.Post(data, SiteID);
 
             if (string.IsNullOrEmpty(result) && !Api.IsSuccessStatus)
-                result = ($"Failed when Call Api!.");
+                result = "Failed when Call Api!.";
             return new ApiResult(result);
         }
         public async Task<ApiResult> SaveTokenApi(string SiteID, string SiteKey, string APIKey, string FirstName, string LastName, string RoutingNumber, string BankAccountNumber, string BankAccountType, bool GatewayLiveMode, string Street1 = null, string Street2 = null, string City = null, string State = null, string Zip = null, string Phone = null, string EmailAddress = null, string CompanyName = null, string Fax = null)
@@ -195,7 +195,7 @@ namespace DRADEVO.Helpers.EVNENIX
             string result = await Api.Post(data, SiteID);
 
             if (string.IsNullOrEmpty(result) && !Api.IsSuccessStatus)
-                result = ($"Failed when Call Api!.");
+                result = "Failed when Call Api!.";
             return new ApiResult(result);
         }
         public async Task<ApiResult> SetupAutoApi(string SiteID, string SiteKey, string APIKey, string FirstName, string LastName, double Amount, string RoutingNumber, string AccountNumber, string AccountType, string EntryClassCode, DateTime StartDate, int AutoSchedule, bool GatewayLiveMode, string TransactionType = null, string Street1 = null, string Street2 = null, string City = null, string State = null, string Zip = null, string Phone = null, string EmailAddress = null, string CompanyName = null, string Fax = null, string Description = null, string Custom1 = null, string Custom2 = null, string Custom3 = null)
@@ -277,13 +277,13 @@ namespace DRADEVO.Helpers.EVNENIX
 
             string result = await Api.Post(data, SiteID);
             if (string.IsNullOrEmpty(result) && !Api.IsSuccessStatus)
-                result = ($"Failed when Call Api!.");
+                result = "Failed when Call Api!.";
             return new ApiResult(result);
         }
 
         public async Task<ApiResult> Process(string SiteID, string SiteKey, string APIKey, string FirstName, string LastName, double Amount, string RoutingNumber, string AccountNumber, string AccountType, string EntryClassCode, bool GatewayLiveMode, string TransactionType = null, DateTime? TransactionDate = null, string Street1 = null, string Street2 = null, string City = null, string State = null, string Zip = null, string Phone = null, string EmailAddress = null, string CompanyName = null, string Fax = null, string Description = null, string Custom1 = null, string Custom2 = null, string Custom3 = null)
         {
-            string r = "", warnings = "", errors = "", messages = "";
+            string r = "", companyAccount = "", checkNumber = "", consumerIP = "";
 
 
             if (GatewayLiveMode)
@@ -291,7 +291,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 using (var client = new galbeliaService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = (await client.ProcessCheckAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, warnings, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, EntryClassCode, errors, messages, GatewayLiveMode)).Body.ProcessCheckResult;
+                    r = (await client.ProcessCheckAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, companyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, EntryClassCode, checkNumber, consumerIP, GatewayLiveMode)).Body.ProcessCheckResult;
                 }
             }
             else
@@ -299,23 +299,23 @@ namespace DRADEVO.Helpers.EVNENIX
                 using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = await client.ProcessCheckAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, warnings, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, EntryClassCode, errors, messages, GatewayLiveMode);
+                    r = await client.ProcessCheckAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, companyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, EntryClassCode, checkNumber, consumerIP, GatewayLiveMode);
                 }
             }
             if (string.IsNullOrEmpty(r) && !Api.IsSuccessStatus)
-                r = ($"Failed when Call Api!.");
+                r = "Failed when Call Api!.";
             return new ApiResult(r);
         }
         public async Task<ApiResult> ProcessToken(string SiteID, string SiteKey, string APIKey, string Token, double Amount, string EntryClassCode, bool GatewayLiveMode, string TransactionType = null, DateTime? TransactionDate = null, string Description = null, string Custom1 = null, string Custom2 = null, string Custom3 = null)
         {
-            string r = "", warnings = "";
+            string r = "", consumerIP = "";
 
             if (GatewayLiveMode)
             {
                 using (var client = new galbeliaService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = (await client.ProcessCheckTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, EntryClassCode, warnings, GatewayLiveMode)).Body.ProcessCheckTokenResult;
+                    r = (await client.ProcessCheckTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, EntryClassCode, consumerIP, GatewayLiveMode)).Body.ProcessCheckTokenResult;
                 }
             }
             else
@@ -323,23 +323,23 @@ namespace DRADEVO.Helpers.EVNENIX
                 using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = await client.ProcessCheckTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, EntryClassCode, warnings, GatewayLiveMode);
+                    r = await client.ProcessCheckTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, EntryClassCode, consumerIP, GatewayLiveMode);
                 }
             }
             if (string.IsNullOrEmpty(r) && !Api.IsSuccessStatus)
-                r = ($"Failed when Call Api!.");
+                r = "Failed when Call Api!.";
             return new ApiResult(r);
         }
         public async Task<ApiResult> SaveToken(string SiteID, string SiteKey, string APIKey, string FirstName, string LastName, string RoutingNumber, string BankAccountNumber, string BankAccountType, bool GatewayLiveMode, string Street1 = null, string Street2 = null, string City = null, string State = null, string Zip = null, string Phone = null, string EmailAddress = null, string CompanyName = null, string Fax = null)
         {
-            string r = "", warnings = "";
+            string r = "", consumerIP = "";
 
             if (GatewayLiveMode)
             {
                 using (var client = new galbeliaService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = (await client.SaveCheckTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, RoutingNumber, BankAccountNumber, BankAccountType, CompanyName, warnings, GatewayLiveMode)).Body.SaveCheckTokenResult;
+                    r = (await client.SaveCheckTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, RoutingNumber, BankAccountNumber, BankAccountType, CompanyName, consumerIP, GatewayLiveMode)).Body.SaveCheckTokenResult;
                 }
             }
             else
@@ -347,23 +347,23 @@ namespace DRADEVO.Helpers.EVNENIX
                 using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = await client.SaveCheckTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, RoutingNumber, BankAccountNumber, BankAccountType, CompanyName, warnings, GatewayLiveMode);
+                    r = await client.SaveCheckTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, RoutingNumber, BankAccountNumber, BankAccountType, CompanyName, consumerIP, GatewayLiveMode);
                 }
             }
             if (string.IsNullOrEmpty(r) && !Api.IsSuccessStatus)
-                r = ($"Failed when Call Api!.");
+                r = "Failed when Call Api!.";
             return new ApiResult(r);
         }
         public async Task<ApiResult> SetupAuto(string SiteID, string SiteKey, string APIKey, string FirstName, string LastName, double Amount, string RoutingNumber, string AccountNumber, string AccountType, string EntryClassCode, DateTime StartDate, int AutoSchedule, bool GatewayLiveMode, string TransactionType = null, string Street1 = null, string Street2 = null, string City = null, string State = null, string Zip = null, string Phone = null, string EmailAddress = null, string CompanyName = null, string Fax = null, string Description = null, string Custom1 = null, string Custom2 = "", string Custom3 = "")
         {
-            string r = "", warnings = "";
+            string r = "", consumerIP = "";
 
             if (GatewayLiveMode)
             {
                 using (var client = new galbeliaService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = (await client.SetupAutoCheckAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, CompanyName, Custom1, Custom2, Custom3, Description, EntryClassCode, StartDate, AutoSchedule, warnings, GatewayLiveMode)).Body.SetupAutoCheckResult;
+                    r = (await client.SetupAutoCheckAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, CompanyName, Custom1, Custom2, Custom3, Description, EntryClassCode, StartDate, AutoSchedule, consumerIP, GatewayLiveMode)).Body.SetupAutoCheckResult;
                 }
             }
             else
@@ -371,11 +371,11 @@ namespace DRADEVO.Helpers.EVNENIX
                 using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
-                    r = await client.SetupAutoCheckAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, CompanyName, Custom1, Custom2, Custom3, Description, EntryClassCode, StartDate, AutoSchedule, warnings, GatewayLiveMode);
+                    r = await client.SetupAutoCheckAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, CompanyName, Custom1, Custom2, Custom3, Description, EntryClassCode, StartDate, AutoSchedule, consumerIP, GatewayLiveMode);
                 }
             }
             if (string.IsNullOrEmpty(r) && !Api.IsSuccessStatus)
-                r = ($"Failed when Call Api!.");
+                r = "Failed when Call Api!.";
             return new ApiResult(r);
         }
         public async Task<ApiResult> SetupAutoWithTerm(string SiteID, string SiteKey, string APIKey, string FirstName, string LastName, double Amount, string RoutingNumber, string AccountNumber, string AccountType, string EntryClassCode, DateTime StartDate, int AutoSchedule, bool GatewayLiveMode, string TransactionType = null, string Street1 = null, string Street2 = null, string City = null, string State = null, string Zip = null, string Phone = null, string EmailAddress = null, string CompanyName = null, string Fax = null, string Description = null, string Custom1 = null, string Custom2 = null, string Custom3 = null, int NumberOfPayments = 0)
@@ -402,7 +402,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 {
                     r = (await service.SetupAutoCheckWithTermAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, CompanyName, Custom1, Custom2, Custom3, Description, EntryClassCode, StartDate, AutoSchedule, null, NumberOfPayments, GatewayLiveMode))?.Body?.SetupAutoCheckWithTermResult;
                     if (string.IsNullOrEmpty(r) && !Api.IsSuccessStatus)
-                        r = ($"Failed when Call Api!.");
+                        r = "Failed when Call Api!.";
                 }
             }
             else
@@ -411,7 +411,7 @@ namespace DRADEVO.Helpers.EVNENIX
                 {
                     r = await service.SetupAutoCheckWithTermAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, CompanyName, Custom1, Custom2, Custom3, Description, EntryClassCode, StartDate, AutoSchedule, null, NumberOfPayments, GatewayLiveMode);
                     if (string.IsNullOrEmpty(r) && !Api.IsSuccessStatus)
-                        r = ($"Failed when Call Api!.");
+                        r = "Failed when Call Api!.";
                 }
             }
             return new ApiResult(r);
