@@ -39,7 +39,7 @@ namespace DRADEVO.Tests
         {
             var saved = new ConfigEntity
             {
-                IsLive = true, ShowDialog = false, IsDebug = true, LogXml = false, IsLeve3 = true,
+                IsLive = true, ShowDialog = false, IsDebug = true, LogXml = false, IsLevel3 = true,
                 CreditMemoItem = "Discount", AccountRecievable = "A/R", Account1 = "Checking", Account2 = "Savings", PaymentOption = "2"
             };
 
@@ -50,7 +50,7 @@ namespace DRADEVO.Tests
             Assert.False(read.ShowDialog);
             Assert.True(read.IsDebug);
             Assert.False(read.LogXml);
-            Assert.True(read.IsLeve3);
+            Assert.True(read.IsLevel3);
             Assert.Equal(new[] { "Discount", "A/R", "Checking", "Savings", "2" },
                 new[] { read.CreditMemoItem, read.AccountRecievable, read.Account1, read.Account2, read.PaymentOption });
             Assert.True(await Configs.IsLevel3(Company));

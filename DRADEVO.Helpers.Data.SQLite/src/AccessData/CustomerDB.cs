@@ -82,7 +82,7 @@ namespace AccessData
         }
 
 
-        public void CloseConnnection()
+        public void CloseConnection()
         {
             if (_connection != null)
             {
@@ -97,9 +97,9 @@ namespace AccessData
         /// </summary>
         public static void CreateDataBase(string path)
         {
-            var dirInfo = Path.GetDirectoryName(path);
+            var directory = Path.GetDirectoryName(path);
 
-            if (!Directory.Exists(dirInfo)) Directory.CreateDirectory(dirInfo);
+            if (!Directory.Exists(directory)) Directory.CreateDirectory(directory);
 
             SQLiteConnection.CreateFile(path);
 
@@ -201,27 +201,27 @@ namespace AccessData
         /// Copies the reader into a DataTable whose columns follow the reader schema. When two
         /// columns share a name, only the first is kept and filled.
         /// </summary>
-        public async Task<DataTable> GetTable(SQLiteDataReader _reader)
+        public async Task<DataTable> GetTable(SQLiteDataReader reader)
         {
-            var _dtSchema = _reader.GetSchemaTable();
-            var _dt = new DataTable();
-            var _al = new System.Collections.ArrayList();
+            var schema = reader.GetSchemaTable();
+            var table = new DataTable();
+            var columnNames = new System.Collections.ArrayList();
             try
             {
-                for (var i = 0; i < _dtSchema.Rows.Count; i++)
+                for (var i = 0; i < schema.Rows.Count; i++)
                 {
                     try
                     {
                         var dc = new DataColumn();
 
-                        if (!_dt.Columns.Contains(_dtSchema.Rows[i]["ColumnName"].ToString()))
+                        if (!table.Columns.Contains(schema.Rows[i]["ColumnName"].ToString()))
                         {
-                            dc.ColumnName = _dtSchema.Rows[i]["ColumnName"].ToString();
-                            dc.DataType = Type.GetType(_dtSchema.Rows[i]["DataType"].ToString());
-                            dc.AllowDBNull = Convert.ToBoolean(_dtSchema.Rows[i]["AllowDBNull"]);
-                            dc.ReadOnly = Convert.ToBoolean(_dtSchema.Rows[i]["IsReadOnly"]);
-                            _al.Add(dc.ColumnName);
-                            _dt.Columns.Add(dc);
+                            dc.ColumnName = schema.Rows[i]["ColumnName"].ToString();
+                            dc.DataType = Type.GetType(schema.Rows[i]["DataType"].ToString());
+                            dc.AllowDBNull = Convert.ToBoolean(schema.Rows[i]["AllowDBNull"]);
+                            dc.ReadOnly = Convert.ToBoolean(schema.Rows[i]["IsReadOnly"]);
+                            columnNames.Add(dc.ColumnName);
+                            table.Columns.Add(dc);
                         }
                     }
                     catch (Exception ex)
@@ -236,20 +236,20 @@ namespace AccessData
                 Log.Error(ex, "DRADEVO.Helpers.Data.SQLite", SiteId);
                 throw;
             }
-            while (await _reader.ReadAsync())
+            while (await reader.ReadAsync())
             {
-                var _dr = _dt.NewRow();
-                for (var i = 0; i < _al.Count; i++)
+                var row = table.NewRow();
+                for (var i = 0; i < columnNames.Count; i++)
                 {
                     // A DB null is copied as DBNull. If the column schema forbids nulls, Rows.Add
                     // throws.
-                    _dr[(string)_al[i]] = _reader[(string)_al[i]];
+                    row[(string)columnNames[i]] = reader[(string)columnNames[i]];
                 }
-                _dt.Rows.Add(_dr);
+                table.Rows.Add(row);
             }
 
 
-            return _dt;
+            return table;
         }
 
         /// <summary>

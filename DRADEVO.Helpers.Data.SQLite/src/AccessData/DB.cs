@@ -90,25 +90,25 @@ namespace AccessData
 		
 		private void InitConnection()
 		{
-            var tempPath = ExternalPath;
-		    if (string.IsNullOrEmpty(tempPath))
+            var path = ExternalPath;
+		    if (string.IsNullOrEmpty(path))
 		    {
-		        tempPath = DatabasePath;
+		        path = DatabasePath;
             }
 
             // A path starting with \\ gets two more backslashes, so \\server\share becomes
             // \\\\server\share. SQLite's connection string parsing needs this to keep the leading
             // UNC slashes.
-            if (tempPath.StartsWith(@"\\"))
-                tempPath = @"\\" + tempPath;
+            if (path.StartsWith(@"\\"))
+                path = @"\\" + path;
 
             // Path selection and the UNC prefix here must match ValidateDatabase, or the two would
             // work on different files.
-            if (!File.Exists(tempPath))
+            if (!File.Exists(path))
 		    {
-		        CreateDataBase(tempPath);
+		        CreateDataBase(path);
 		    }
-            var connString = "Data Source=" + tempPath + ";Password=YOUR_DB_PASSWORD;datetimeformat=CurrentCulture";
+            var connString = "Data Source=" + path + ";Password=YOUR_DB_PASSWORD;datetimeformat=CurrentCulture";
             _connection = new SQLiteConnection(connString);
 		}
 
@@ -124,25 +124,25 @@ namespace AccessData
         /// </summary>
         public static async Task ValidateDatabase(string company)
 	    {
-            var tempPath = ExternalPath;
-            if (string.IsNullOrEmpty(tempPath))
+            var path = ExternalPath;
+            if (string.IsNullOrEmpty(path))
             {
-                tempPath = DatabasePath;
+                path = DatabasePath;
             }
 
-            if (tempPath.StartsWith(@"\\"))
-                tempPath = @"\\" + tempPath;
+            if (path.StartsWith(@"\\"))
+                path = @"\\" + path;
             
-            Log.Info("Validate Database Path : "+tempPath, SiteId);
-            if (!File.Exists(tempPath))
+            Log.Info("Validate Database Path : "+path, SiteId);
+            if (!File.Exists(path))
             {
-                CreateDataBase(tempPath);
+                CreateDataBase(path);
                 return;
             }
             
             // This checks the same file that the upgrade connection opens.
-            if(File.Exists(tempPath))
-                using (var connection = new SQLiteConnection("Data Source=" + tempPath + ";Password=YOUR_DB_PASSWORD;datetimeformat=CurrentCulture"))
+            if(File.Exists(path))
+                using (var connection = new SQLiteConnection("Data Source=" + path + ";Password=YOUR_DB_PASSWORD;datetimeformat=CurrentCulture"))
                 {
                     using (var command = new SQLiteCommand(connection))
                     {
@@ -250,7 +250,7 @@ namespace AccessData
                 }
         }
 
-        public void CloseConnnection()
+        public void CloseConnection()
 		{
 			if (_connection != null)
 			{
@@ -266,10 +266,10 @@ namespace AccessData
         /// </summary>
         public static void CreateDataBase(string path)
 		{
-            string dirInfo = Path.GetDirectoryName(path);
+            string directory = Path.GetDirectoryName(path);
 
-            if (!Directory.Exists(dirInfo))
-                Directory.CreateDirectory(dirInfo);
+            if (!Directory.Exists(directory))
+                Directory.CreateDirectory(directory);
 
 			SQLiteConnection.CreateFile(path);
 
@@ -387,29 +387,29 @@ namespace AccessData
         /// Unlike the customer version, a null in a non-nullable column is stored as an empty
         /// string. Nulls in nullable columns are left as DBNull.
         /// </summary>
-        public async Task<DataTable> GetTable(SQLiteDataReader _reader)
+        public async Task<DataTable> GetTable(SQLiteDataReader reader)
         {
-            DataTable _dtSchema = _reader.GetSchemaTable();
-            DataTable _dt = new DataTable();
-            System.Collections.ArrayList _al = new System.Collections.ArrayList();
+            DataTable schema = reader.GetSchemaTable();
+            DataTable table = new DataTable();
+            System.Collections.ArrayList columnNames = new System.Collections.ArrayList();
             DataColumn dc;
-            DataRow _dr;
+            DataRow row;
             try
             {
-                for (int i = 0; i < _dtSchema.Rows.Count; i++)
+                for (int i = 0; i < schema.Rows.Count; i++)
                 {
                     try
                     {
                         dc = new DataColumn();
 
-                        if (!_dt.Columns.Contains(_dtSchema.Rows[i]["ColumnName"].ToString()))
+                        if (!table.Columns.Contains(schema.Rows[i]["ColumnName"].ToString()))
                         {
-                            dc.ColumnName = _dtSchema.Rows[i]["ColumnName"].ToString();
-                            dc.DataType = Type.GetType(_dtSchema.Rows[i]["DataType"].ToString());
-                            dc.AllowDBNull = Convert.ToBoolean(_dtSchema.Rows[i]["AllowDBNull"]);
-                            dc.ReadOnly = Convert.ToBoolean(_dtSchema.Rows[i]["IsReadOnly"]);
-                            _al.Add(dc.ColumnName);
-                            _dt.Columns.Add(dc);
+                            dc.ColumnName = schema.Rows[i]["ColumnName"].ToString();
+                            dc.DataType = Type.GetType(schema.Rows[i]["DataType"].ToString());
+                            dc.AllowDBNull = Convert.ToBoolean(schema.Rows[i]["AllowDBNull"]);
+                            dc.ReadOnly = Convert.ToBoolean(schema.Rows[i]["IsReadOnly"]);
+                            columnNames.Add(dc.ColumnName);
+                            table.Columns.Add(dc);
                         }
                     }
                     catch (Exception ex)
@@ -424,28 +424,28 @@ namespace AccessData
                 Log.Error(ex, "DRADEVO.Helpers.Data.SQLite", SiteId);
                 throw;
             }
-            while (await _reader.ReadAsync())
+            while (await reader.ReadAsync())
             {
-                _dr = _dt.NewRow();
-                for (int i = 0; i < _al.Count; i++)
+                row = table.NewRow();
+                for (int i = 0; i < columnNames.Count; i++)
                 {
-                    // The reader is indexed by position i, but _al skips duplicate names. With
+                    // The reader is indexed by position i, but columnNames skips duplicate names. With
                     // duplicate column names, positions and names stop lining up.
-                    if (!_reader.IsDBNull(i))
+                    if (!reader.IsDBNull(i))
                     {
-                        _dr[(string)_al[i]] = _reader[((string)_al[i])];
+                        row[(string)columnNames[i]] = reader[((string)columnNames[i])];
                     }
-                    else if (!_dt.Columns[i].AllowDBNull)
+                    else if (!table.Columns[i].AllowDBNull)
                     {
                         // Assigning "" to a non-string column would throw a conversion error.
-                        _dr[(string)_al[i]] = "";
+                        row[(string)columnNames[i]] = "";
                     }
                 }
-                _dt.Rows.Add(_dr);
+                table.Rows.Add(row);
             }
             
 
-            return _dt;
+            return table;
         }
 
         /// <summary>

@@ -160,7 +160,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                 return cards.SetupAutoWithTerm(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, date, autoSchedule, settings.IsLive, TransactionType: type,
                     Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo, NumberOfPayments: bill.RecuringValue);
             }
-            if (settings.IsLeve3)
+            if (settings.IsLevel3)
             {
                 return cards.Process3D(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, card.CvcCode, settings.IsLive, TransactionType: type, TransactionDate: date,
                     Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo);

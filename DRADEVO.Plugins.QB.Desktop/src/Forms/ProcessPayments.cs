@@ -158,7 +158,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
 
             // Two simulated Next clicks move the bar from 14 to 38 to 62, so the window opens on
             // the payment step. SettingInfo and CompanyInfo are assigned first because the step 2
-            // branch reads SettingInfo.IsLeve3. The call order matters, because BtnNext_OnClick is
+            // branch reads SettingInfo.IsLevel3. The call order matters, because BtnNext_OnClick is
             // async void and is not awaited here.
             BtnNext_OnClick(null, null);
             BtnNext_OnClick(null, null);
@@ -370,7 +370,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
                 Step3Image.Fill = Step3Image.Stroke = Step3Label.Foreground;
 
                 //Tax Warning
-                if (SettingInfo.IsLeve3)
+                if (SettingInfo.IsLevel3)
                 {
                     // With level-3 data enabled, a warning is shown on the payment step if any
                     // selected invoice has a tax amount of zero or less.
@@ -387,7 +387,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
             else
             {
                 //Level 3 Validation
-                if (SettingInfo.IsLeve3)
+                if (SettingInfo.IsLevel3)
                 {
                     var valid = true;
                     var message = "";

@@ -47,7 +47,7 @@ namespace DRADEVO.Helpers.QB
             }
             finally
             {
-                data.CloseConnnection();
+                data.CloseConnection();
             }
 
             DataTable cached = await CustomerDB.GetTable(Command("SELECT Data FROM tblCustomer WHERE CompanyFile = @CompanyFile", company));

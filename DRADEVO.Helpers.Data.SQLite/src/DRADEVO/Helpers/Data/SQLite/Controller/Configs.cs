@@ -96,7 +96,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
                     }
                     if (dictionary.ContainsKey(KeyLevel3))
                     {
-                        entity.IsLeve3 = (dictionary[KeyLevel3] == "1");
+                        entity.IsLevel3 = (dictionary[KeyLevel3] == "1");
                     }
                     if (dictionary.ContainsKey(KeyAccount1))
                     {
@@ -176,7 +176,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
                     }
                     if (dictionary.ContainsKey(KeyLevel3))
                     {
-                        entity.IsLeve3 = (dictionary[KeyLevel3] == "1");
+                        entity.IsLevel3 = (dictionary[KeyLevel3] == "1");
                     }
                     if (dictionary.ContainsKey(KeyAccount1))
                     {
@@ -273,7 +273,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
 
                 cmd = new SQLiteCommand(@"insert or replace into tblConfigs ([Key],[Value],[Company]) values  (@Key,@Value,@Company);");
                 cmd.Parameters.AddWithValue("@Key", KeyLevel3);
-                cmd.Parameters.AddWithValue("@Value", entity.IsLeve3);
+                cmd.Parameters.AddWithValue("@Value", entity.IsLevel3);
                 cmd.Parameters.AddWithValue("@Company", (company ?? "").ToLower());
 
                 b = await new AccessData.DB().ExecuteNonQuery(cmd);
@@ -325,8 +325,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
                 cmd.Parameters.AddWithValue("@Value", isdebug);
                 cmd.Parameters.AddWithValue("@Company", (company ?? "").ToLower());
 
-                var b = await new AccessData.DB().ExecuteNonQuery(cmd);
-                return b;
+                return await new AccessData.DB().ExecuteNonQuery(cmd);
             }
             catch (Exception ex)
             {
@@ -347,8 +346,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
                 cmd.Parameters.AddWithValue("@Value", logXml);
                 cmd.Parameters.AddWithValue("@Company", (company ?? "").ToLower());
 
-                var b = await new AccessData.DB().ExecuteNonQuery(cmd);
-                return b;
+                return await new AccessData.DB().ExecuteNonQuery(cmd);
             }
             catch (Exception ex)
             {
@@ -408,7 +406,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
         {
             try
             {
-                // Same lookup for the IsLevel3 key. It is stored through Save from entity.IsLeve3.
+                // Same lookup for the IsLevel3 key. It is stored through Save from entity.IsLevel3.
                 var command = new SQLiteCommand(@"SELECT [Value] FROM tblConfigs where [Key]=@Key AND lower(Company)=@Company limit 1;");
                 command.Parameters.AddWithValue("@Key", KeyLevel3);
                 command.Parameters.AddWithValue("@Company", (company ?? "").ToLower());

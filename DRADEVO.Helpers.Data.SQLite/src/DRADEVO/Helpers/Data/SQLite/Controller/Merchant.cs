@@ -102,10 +102,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
 		{
 			try
 			{
-				var sb = new System.Text.StringBuilder();
-				sb.Append("SELECT * FROM [tblMerchants] Where IsChecked = 1");
-				
-				DataTable dt = await AccessData.DB.GetTable(sb.ToString());
+				DataTable dt = await AccessData.DB.GetTable("SELECT * FROM [tblMerchants] Where IsChecked = 1");
 				if (dt != null && dt.Rows.Count > 0)
 				{
 					return BindRow(dt.Rows[0]);

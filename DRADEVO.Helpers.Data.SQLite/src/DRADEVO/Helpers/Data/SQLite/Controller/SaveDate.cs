@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Text;
 using System.Threading.Tasks;
 using DRADEVO.Helpers.Data.SQLite.Entity;
 using DRADEVO.Helpers.Log;
@@ -24,9 +23,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
         {
             try
             {
-                var sb = new StringBuilder();
-                sb.Append("SELECT * FROM [tblSaveDates]");
-                var table = await AccessData.DB.GetTable(sb.ToString());
+                var table = await AccessData.DB.GetTable("SELECT * FROM [tblSaveDates]");
                 // Only the first row is read. The loop returns on its first pass, so when there
                 // are several rows the rest are ignored, and an empty table falls through to null.
                 foreach (DataRow myRow in table.Rows)

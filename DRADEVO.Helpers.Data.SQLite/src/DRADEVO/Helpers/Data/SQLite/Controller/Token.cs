@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Text;
 using System.Threading.Tasks;
 using System.Data.SQLite;
 
@@ -212,7 +211,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
                         // = 3, "-031" parses to -31; for any other customer, "931" parses to 931.
                         // An ascending sort therefore puts the given customer's rows first, each
                         // group in row order. At i = 0 the values are -1 and 901.
-                        cardInfo.Order = cardInfo.CustomerId == customerId ? int.Parse("-0" + i.ToString() + (1).ToString()) : int.Parse("9" + i.ToString() + (1).ToString());
+                        cardInfo.Order = cardInfo.CustomerId == customerId ? int.Parse("-0" + i.ToString() + "1") : int.Parse("9" + i.ToString() + "1");
                         cardInfoList.Add(cardInfo);
                     }
                 }
@@ -367,9 +366,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Controller
 		{
 			try
 			{
-				var sb = new StringBuilder();
-				sb.Append("DELETE from tblToken;");
-				return await new AccessData.DB().ExecuteNonQuery(sb.ToString());
+				return await new AccessData.DB().ExecuteNonQuery("DELETE from tblToken;");
 			}
 			catch (Exception ex)
 			{ 

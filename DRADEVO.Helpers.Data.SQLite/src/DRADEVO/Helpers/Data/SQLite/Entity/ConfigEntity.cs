@@ -9,7 +9,7 @@ namespace DRADEVO.Helpers.Data.SQLite.Entity
         public bool ShowDialog { get; set; }
         public bool IsDebug { get; set; }
         public bool LogXml { get; set; }
-        public bool IsLeve3 { get; set; }
+        public bool IsLevel3 { get; set; }
         public string CreditMemoItem { get; set; }
         public string AccountRecievable { get; set; }
         public string Account1 { get; set; }
