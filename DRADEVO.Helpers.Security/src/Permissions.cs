@@ -13,7 +13,7 @@ namespace DRADEVO.Helpers.Security
         private readonly string _authBaseUrl;
         private readonly string _token;
         private readonly string _keywordForControllerPermissions;
-        private readonly string _getMyPerMissionsPath;
+        private readonly string _getMyPermissionsPath;
         private List<string> PermissionsList { get; set; }
 
         public Permissions(string token, string authBaseUrl = "https://auth.portal.example/", 
@@ -23,7 +23,7 @@ namespace DRADEVO.Helpers.Security
             _token = token;
             _authBaseUrl = authBaseUrl;
             _keywordForControllerPermissions = keywordForControllerPermissions;
-            _getMyPerMissionsPath = getMyPerMissionsPath;
+            _getMyPermissionsPath = getMyPerMissionsPath;
             PermissionsList = new List<string>();
         }
        
@@ -177,7 +177,7 @@ namespace DRADEVO.Helpers.Security
         private IRestResponse GetPermissionsRequest()
         {
             var client = new RestClient(_authBaseUrl);
-            var request = new RestRequest(_getMyPerMissionsPath, Method.GET);
+            var request = new RestRequest(_getMyPermissionsPath, Method.GET);
 
             request.AddParameter("Content-Type", "application/json", ParameterType.HttpHeader);
             request.AddParameter("Accept", "application/json", ParameterType.HttpHeader);

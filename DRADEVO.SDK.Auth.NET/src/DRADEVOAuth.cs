@@ -39,7 +39,7 @@ namespace DRADEVO.SDK.Auth.NET
         /// </summary>
         public async Task<DRADEVOAuthUser> LoginAsync(string userName, string password)
         {
-            //1st: Try by Id Audience and User credentials
+            // Try by Id Audience and User credentials
             if (string.IsNullOrEmpty(InitOptions.AudienceSecret))
                 return GetInvalidDradevoAuthUser("Audience Secret need to be provided. Please contact to the Sytem Administrator.");
 
@@ -63,7 +63,7 @@ namespace DRADEVO.SDK.Auth.NET
 
         public DRADEVOAuthUser Login(string userName, string password)
         {
-            //1st: Try by Id Audience and User credentials
+            // Try by Id Audience and User credentials
             if (string.IsNullOrEmpty(InitOptions.AudienceSecret))
                 return GetInvalidDradevoAuthUser("Audience Secret need to be provided.");
 
@@ -103,7 +103,7 @@ namespace DRADEVO.SDK.Auth.NET
         /// </summary>
         public async Task<DRADEVOAuthUser> GetTokenAsync(string userName, string password, bool multipleLogins = false)
         {
-            //1st: Try by Id Audience and User credentials
+            // Try by Id Audience and User credentials
             DRADEVOAuthUser user = null;
 
             if (InitOptions.AudienceId.Length > 0 &&
@@ -119,7 +119,7 @@ namespace DRADEVO.SDK.Auth.NET
 
         public DRADEVOAuthUser GetToken(string userName, string password, bool multipleLogins = false)
         {
-            //1st: Try by Id Audience and User credentials
+            // Try by Id Audience and User credentials
             DRADEVOAuthUser user = null;
             if (InitOptions.AudienceId.Length > 0 &&
                 userName.Length > 0 &&
@@ -168,18 +168,17 @@ namespace DRADEVO.SDK.Auth.NET
         /// </summary>
         public async Task<DRADEVOAuthUser> RegisterAsync(RegisterBindingModel registerModel)
         {
-            //1st: Try by Id Audience and User data
+            // Try by Id Audience and User data
             if (IsValidRegisterData(registerModel))
             {
-                var user = await CreateAsync(registerModel);
-                return user;
+                return await CreateAsync(registerModel);
             }
             return GetInvalidDradevoAuthUser("User data invalid.");
         }
 
         public DRADEVOAuthUser Register(RegisterBindingModel registerModel)
         {
-            //1st: Try by Id Audience and User credentials
+            // Try by Id Audience and User credentials
             return IsValidRegisterData(registerModel) ? Create(registerModel) : GetInvalidDradevoAuthUser("User data invalid.");
         }
 
@@ -296,8 +295,7 @@ namespace DRADEVO.SDK.Auth.NET
                     Email = email
                 };
 
-                var response = await RecoverUsernameAsync(user);
-                return response;
+                return await RecoverUsernameAsync(user);
             }
             return "Invalid data.";
         }
@@ -332,8 +330,7 @@ namespace DRADEVO.SDK.Auth.NET
                 PreToken = preToken
             };
 
-            var response = await ConfirmChangePasswordAsync(model);
-            return response;
+            return await ConfirmChangePasswordAsync(model);
         }
 
         public string ConfirmChangePassword(string code, string preToken, string password, string confirmPassword, string userId)
@@ -387,9 +384,7 @@ namespace DRADEVO.SDK.Auth.NET
                 if (data != null)
                     request.AddBody(data);
                 
-                IRestResponse response = client.Execute(request);
-
-                return response;
+                return client.Execute(request);
             }
             catch (Exception exc)
             {
@@ -439,9 +434,7 @@ namespace DRADEVO.SDK.Auth.NET
                     }
                 }
 
-                var response = client.Execute(request);
-
-                return response;
+                return client.Execute(request);
             }
             catch (Exception exc)
             {
@@ -482,9 +475,7 @@ namespace DRADEVO.SDK.Auth.NET
                 if (data != null)
                     request.AddBody(data);
 
-                var response = client.Execute(request);
-
-                return response;
+                return client.Execute(request);
             }
             catch (Exception exc)
             {
@@ -525,9 +516,7 @@ namespace DRADEVO.SDK.Auth.NET
                 if (data != null)
                     request.AddBody(data);
 
-                var response = client.Execute(request);
-
-                return response;
+                return client.Execute(request);
             }
             catch (Exception exc)
             {
@@ -569,7 +558,7 @@ namespace DRADEVO.SDK.Auth.NET
         /// </summary>
         private Task<DRADEVOAuthUser> FindAsync(string userName, string password, bool multipleLogins = false)
         {
-            var t = Task.Factory.StartNew(() =>
+            return Task.Factory.StartNew(() =>
             {
                 var loginRequest = new LoginRequest()
                 {
@@ -588,8 +577,6 @@ namespace DRADEVO.SDK.Auth.NET
                 var responseTask = ProcessLoginResponseAsync(responseLogin, userName);
                 return responseTask.Result;
             });
-
-            return t;
         }
 
         private DRADEVOAuthUser Find(string userName, string password, bool multipleLogins = false)
@@ -629,23 +616,20 @@ namespace DRADEVO.SDK.Auth.NET
 
         private async Task<DRADEVOAuthUser> TFALoginAsync(string preToken, string securityCode, string userName)
         {
-            var t = Task.Factory.StartNew(() =>
+            return await Task.Factory.StartNew(() =>
             {
                 var requests = new Requests(InitOptions.AuthServerURL);
                 var responseLogin = requests.GetTFALoginRequest(preToken, securityCode, InitOptions.AudienceId);
                 var responseTask = ProcessLoginResponseAsync(responseLogin, userName);
                 return responseTask.Result;
             });
-
-            return await t;
         }
 
         private DRADEVOAuthUser TFALogin(string preToken, string securityCode, string userName)
         {
             var requests = new Requests(InitOptions.AuthServerURL);
             var responseLogin = requests.GetTFALoginRequest(preToken, securityCode, InitOptions.AudienceId);
-            var result = ProcessLoginResponse(responseLogin, userName);
-            return result;
+            return ProcessLoginResponse(responseLogin, userName);
         }
 
         /// <summary>
@@ -656,7 +640,7 @@ namespace DRADEVO.SDK.Auth.NET
         /// </summary>
         private Task<DRADEVOAuthUser> ProcessLoginResponseAsync(IRestResponse response, string username = "")
         {
-            var t = Task.Factory.StartNew(() =>
+            return Task.Factory.StartNew(() =>
             {
 
                 if (response.ErrorException != null)
@@ -670,7 +654,7 @@ namespace DRADEVO.SDK.Auth.NET
                 if (response.Headers.ToList().Any(x => x.Name == "X-RequiredFields"))
                 {
                     requiredFields = new string[] {
-                         Convert.ToString(response.Headers.ToList().Find(x => x.Name == "X-RequiredFields").Value).ToString()
+                         Convert.ToString(response.Headers.ToList().Find(x => x.Name == "X-RequiredFields").Value)
                      };
                 }
 
@@ -690,7 +674,7 @@ namespace DRADEVO.SDK.Auth.NET
                         // AudienceSecret. Nothing from the token is used in that case.
                         if (dic == null)
                             return GetInvalidDradevoAuthUser("Invalid signature.");
-                        var encrypted_email = "";
+                        var email = "";
                         if (InitOptions.AudienceSecret != null)
                         {
                             // The first 16 characters of AudienceSecret form the AES key. With
@@ -700,11 +684,10 @@ namespace DRADEVO.SDK.Auth.NET
                             // InitializationVector must also encode to 16 bytes.
                             var keyBytes = System.Text.Encoding.UTF8.GetBytes(InitOptions.AudienceSecret.Substring(0, 16));
                             var ivBytes = System.Text.Encoding.UTF8.GetBytes(InitOptions.InitializationVector);
-                            var decryptMethods = new Helpers.Security.Encryption.Methods.AESMethod();
+                            var aes = new Helpers.Security.Encryption.Methods.AESMethod();
                             // The token must carry an encrypted_email claim whenever a secret is
-                            // set, or the dictionary lookup throws. The decrypted plain address
-                            // ends up in Email despite the variable name.
-                            encrypted_email = decryptMethods.Decrypt(dic["encrypted_email"].ToString(), keyBytes, ivBytes);
+                            // set, or the dictionary lookup throws.
+                            email = aes.Decrypt(dic["encrypted_email"].ToString(), keyBytes, ivBytes);
                         }
 
                         // nameid becomes the user id. If it is missing or null, the id stays an
@@ -730,7 +713,7 @@ namespace DRADEVO.SDK.Auth.NET
                         dradevoAuthUser = new DRADEVOAuthUser(id)
                         {
                             UserName = fullTokenResult.UserName,
-                            Email = encrypted_email,
+                            Email = email,
                             IsValid = true,
                             Response = "OK",
                             DradevoAuth = this
@@ -819,7 +802,7 @@ namespace DRADEVO.SDK.Auth.NET
                     if (values.ContainsKey("error_description"))
                         description = values["error_description"];
 
-                    var tfaCode = Convert.ToString(response.Headers.ToList().Find(x => x.Name == "X-TFA").Value).ToString();
+                    var tfaCode = Convert.ToString(response.Headers.ToList().Find(x => x.Name == "X-TFA").Value);
                     // The X-TFA header value becomes this user's id. IsValid is true, so callers
                     // must check Response == "TFA" to know the login is not complete.
                     var dradevoAuthUser = new DRADEVOAuthUser(tfaCode)
@@ -900,8 +883,6 @@ namespace DRADEVO.SDK.Auth.NET
                     }
                 }
             });
-
-            return t;
         }
 
         /// <summary>
@@ -919,7 +900,7 @@ namespace DRADEVO.SDK.Auth.NET
             if (response.Headers.ToList().Any(x => x.Name == "X-RequiredFields"))
             {
                 requiredFields = new string[] {
-                     Convert.ToString(response.Headers.ToList().Find(x => x.Name == "X-RequiredFields").Value).ToString()
+                     Convert.ToString(response.Headers.ToList().Find(x => x.Name == "X-RequiredFields").Value)
                  };
             }
 
@@ -943,15 +924,15 @@ namespace DRADEVO.SDK.Auth.NET
                     if (string.IsNullOrEmpty(username))
                         username = dic["unique_name"].ToString();
 
-                    var encrypted_email = string.Empty;
+                    var email = string.Empty;
                     if (InitOptions.AudienceSecret != null)
                     {
                         // Same 16-character key rule as the async path. Shorter secrets throw
                         // outside the signature catch.
                         var keyBytes = System.Text.Encoding.UTF8.GetBytes(InitOptions.AudienceSecret.Substring(0, 16));
                         var ivBytes = System.Text.Encoding.UTF8.GetBytes(InitOptions.InitializationVector);
-                        var decryptMethods = new Helpers.Security.Encryption.Methods.AESMethod();
-                        encrypted_email = decryptMethods.Decrypt(dic["encrypted_email"].ToString(), keyBytes, ivBytes);
+                        var aes = new Helpers.Security.Encryption.Methods.AESMethod();
+                        email = aes.Decrypt(dic["encrypted_email"].ToString(), keyBytes, ivBytes);
                     }
 
                     if (dic.ContainsKey("nameid"))
@@ -970,7 +951,7 @@ namespace DRADEVO.SDK.Auth.NET
                     dradevoAuthUser = new DRADEVOAuthUser(id)
                     {
                         UserName = tokenResult.UserName,
-                        Email = encrypted_email,
+                        Email = email,
                         IsValid = true,
                         Response = "OK",
                         DradevoAuth = this
@@ -1043,7 +1024,7 @@ namespace DRADEVO.SDK.Auth.NET
                 if (values.ContainsKey("error_description"))
                     description = values["error_description"];
 
-                var tfaCode = Convert.ToString(response.Headers.ToList().Find(x => x.Name == "X-TFA").Value).ToString();
+                var tfaCode = Convert.ToString(response.Headers.ToList().Find(x => x.Name == "X-TFA").Value);
                 var dradevoAuthUser = new DRADEVOAuthUser(tfaCode)
                 {
                     DradevoAuth = this,
@@ -1114,7 +1095,7 @@ namespace DRADEVO.SDK.Auth.NET
         /// </summary>
         private Task<DRADEVOAuthUser> CreateAsync(RegisterBindingModel newUser)
         {
-            var t = Task.Factory.StartNew(() =>
+            return Task.Factory.StartNew(() =>
             {
                 var response = Request("/Register/", Method.POST, newUser);
 
@@ -1215,8 +1196,6 @@ namespace DRADEVO.SDK.Auth.NET
                 // An empty error body gives RestSharp's message or the default "User not valid.".
                 return response.ErrorMessage?.Length > 0 ? GetInvalidDradevoAuthUser(response.ErrorMessage) : GetInvalidDradevoAuthUser();
             });
-
-            return t;
         }
 
         private DRADEVOAuthUser Create(RegisterBindingModel newUser)
@@ -1395,7 +1374,7 @@ namespace DRADEVO.SDK.Auth.NET
         /// </summary>
         private Task<string> RecoverUsernameAsync(ForgotUsernameBindingModel user)
         {
-            var t = Task.Factory.StartNew(() =>
+            return Task.Factory.StartNew(() =>
             {
                 var requests = new Requests(InitOptions.AuthServerURL);
                 var response = requests.GetForgotUsernameRequest(user);
@@ -1447,8 +1426,6 @@ namespace DRADEVO.SDK.Auth.NET
 
                 return response.ErrorMessage?.Length > 0 ? response.ErrorMessage : desc;
             });
-
-            return t;
         }
 
         private string RecoverUsername(ForgotUsernameBindingModel user)
@@ -1508,7 +1485,7 @@ namespace DRADEVO.SDK.Auth.NET
         /// </summary>
         private Task<string> ConfirmChangePasswordAsync(ConfirmChangePasswordBindingModel user)
         {
-            var t = Task.Factory.StartNew(() =>
+            return Task.Factory.StartNew(() =>
             {
 
                 var requests = new Requests(InitOptions.AuthServerURL);
@@ -1559,8 +1536,6 @@ namespace DRADEVO.SDK.Auth.NET
 
                 return response.ErrorMessage?.Length > 0 ? response.ErrorMessage : desc;
             });
-
-            return t;
         }
 
         private string ConfirmChangePassword(ConfirmChangePasswordBindingModel user)
@@ -1630,9 +1605,7 @@ namespace DRADEVO.SDK.Auth.NET
                 if (data != null)
                     request.AddBody(data);
 
-                IRestResponse response = client.Execute(request);
-
-                return response;
+                return client.Execute(request);
             }
             catch (Exception exc)
             {
@@ -1657,9 +1630,7 @@ namespace DRADEVO.SDK.Auth.NET
                 if (data != null)
                     request.AddBody(data);
 
-                var response = await client.ExecuteTaskAsync(request, cancellationTokenSource.Token);
-
-                return response;
+                return await client.ExecuteTaskAsync(request, cancellationTokenSource.Token);
             }
             catch (Exception exc)
             {

@@ -19,23 +19,23 @@ namespace DRADEVO.SDK.Auth.NET
             {
                 throw new Exceptions.SignatureVerificationException("Invalid signature.");
             }
-            string encodedPayload = tokenSegments[0];
-            string encodedSignature = tokenSegments[1];
+            string encodedHeader = tokenSegments[0];
+            string encodedPayload = tokenSegments[1];
             byte[] decodedSignature = Base64UrlDecode(tokenSegments[2]);
-            string payload = System.Text.Encoding.UTF8.GetString(Base64UrlDecode(encodedSignature));
+            string payload = System.Text.Encoding.UTF8.GetString(Base64UrlDecode(encodedPayload));
             var decodedPayload = JsonConvert.DeserializeObject<Dictionary<string, object>>(payload);
             if (audienceSecret != null)
             {
 
                 var decodedSecret = Base64UrlDecode(audienceSecret);
-                var signatureData = encodedPayload + "." + encodedSignature;
+                var signatureData = encodedHeader + "." + encodedPayload;
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(signatureData);
                 var cryptoProvider = new HMACSHA256(decodedSecret);
                 byte[] hash = cryptoProvider.ComputeHash(bytes);
-                var decodedCrypto = Convert.ToBase64String(decodedSignature);
-                var decodedSignatureString = Convert.ToBase64String(hash);
+                var receivedSignature = Convert.ToBase64String(decodedSignature);
+                var computedSignature = Convert.ToBase64String(hash);
 
-                Verify(decodedCrypto, decodedSignatureString);
+                Verify(receivedSignature, computedSignature);
             }
             return decodedPayload;
         }
@@ -47,10 +47,9 @@ namespace DRADEVO.SDK.Auth.NET
             {
                 throw new Exceptions.SignatureVerificationException("Invalid signature.");
             }
-            string encodedSignature = tokenSegments[1];
-            string payload = System.Text.Encoding.UTF8.GetString(Base64UrlDecode(encodedSignature));
-            var decodedPayload = JsonConvert.DeserializeObject<Dictionary<string, object>>(payload);
-            return decodedPayload;
+            string encodedPayload = tokenSegments[1];
+            string payload = System.Text.Encoding.UTF8.GetString(Base64UrlDecode(encodedPayload));
+            return JsonConvert.DeserializeObject<Dictionary<string, object>>(payload);
         }
 
         public static string GetExceptionDetails(Exception ex)
@@ -78,7 +77,7 @@ namespace DRADEVO.SDK.Auth.NET
                 {
                     sbException.Append("StackTrace:");
                     sbException.Append(Environment.NewLine);
-                    sbException.Append(ex.StackTrace.ToString());
+                    sbException.Append(ex.StackTrace);
                     sbException.Append(Environment.NewLine);
                 }
 
@@ -181,9 +180,9 @@ namespace DRADEVO.SDK.Auth.NET
                 errorMessage += "\n";
             }
         }
-        private static void Verify(string decodedCrypto, string decodedSignature)
+        private static void Verify(string receivedSignature, string computedSignature)
         {
-            if (decodedCrypto != decodedSignature)
+            if (receivedSignature != computedSignature)
             {
                 throw new Exceptions.SignatureVerificationException("Invalid signature.");
             }
@@ -201,8 +200,7 @@ namespace DRADEVO.SDK.Auth.NET
                 case 3: output += "="; break; // One pad char
                 default: throw new Exception("Illegal base64url string!");
             }
-            var converted = Convert.FromBase64String(output); // Standard base64 decoder
-            return converted;
+            return Convert.FromBase64String(output); // Standard base64 decoder
         }
     }
 }

@@ -70,25 +70,25 @@ namespace DRADEVO.SDK.Auth.NET.Users
 		{
 			try
 			{
-				var errorList = JsonConvert.DeserializeObject<Dictionary<string, object>>(response);
+				var errorBody = JsonConvert.DeserializeObject<Dictionary<string, object>>(response);
 
-				if (errorList.ContainsKey("error_description"))
-					errorMessage = errorMessage + "\n" + (string)errorList["error_description"];
-				if (errorList.ContainsKey("exceptionMessage"))
-					errorMessage = errorMessage + "\n" + (string)errorList["exceptionMessage"];
-				if (errorList.ContainsKey("message"))
-					errorMessage = errorMessage + "\n" + (string)errorList["message"];
-				if (errorList.ContainsKey("modelState"))
+				if (errorBody.ContainsKey("error_description"))
+					errorMessage = errorMessage + "\n" + (string)errorBody["error_description"];
+				if (errorBody.ContainsKey("exceptionMessage"))
+					errorMessage = errorMessage + "\n" + (string)errorBody["exceptionMessage"];
+				if (errorBody.ContainsKey("message"))
+					errorMessage = errorMessage + "\n" + (string)errorBody["message"];
+				if (errorBody.ContainsKey("modelState"))
 				{
 					// The casts to JObject and JArray assume that shape for modelState. If the
 					// deserialized value has any other type, the cast throws and the catch below
 					// handles it.
-					var modelState = ((Newtonsoft.Json.Linq.JObject)errorList["modelState"]).Properties();
-					foreach (var keyValuePair in modelState)
+					var modelState = ((Newtonsoft.Json.Linq.JObject)errorBody["modelState"]).Properties();
+					foreach (var property in modelState)
 					{
-						foreach (var s in (Newtonsoft.Json.Linq.JArray)keyValuePair.Value)
+						foreach (var error in (Newtonsoft.Json.Linq.JArray)property.Value)
 						{
-							errorMessage = errorMessage + "\n" + s.ToString();
+							errorMessage = errorMessage + "\n" + error.ToString();
 						}
 					}
 				}

@@ -17,70 +17,68 @@ namespace DRADEVO.SDK.Logs.NET
         /// </summary>
         public static string GetExceptionDetails(Exception ex)
         {
-            var additionError = new StringBuilder();
-            additionError.Append(Environment.NewLine);
+            var sbException = new StringBuilder();
+            sbException.Append(Environment.NewLine);
             if (ex != null)
             {
-                additionError.AppendLine("Exception type: " + ex.GetType().FullName);
-                additionError.Append(Environment.NewLine);
-                additionError.AppendLine("Message       : " + ex.Message);
-                additionError.Append(Environment.NewLine);
+                sbException.AppendLine("Exception type: " + ex.GetType().FullName);
+                sbException.Append(Environment.NewLine);
+                sbException.AppendLine("Message       : " + ex.Message);
+                sbException.Append(Environment.NewLine);
 
                 if (ex.Data != null)
                 {
                     foreach (var value in ex.Data)
                     {
-                        additionError.Append("Data :");
-                        additionError.Append(value.ToString());
-                        additionError.Append(Environment.NewLine);
+                        sbException.Append("Data :");
+                        sbException.Append(value.ToString());
+                        sbException.Append(Environment.NewLine);
                     }
                 }
 
                 if (ex.StackTrace != null)
                 {
-                    additionError.Append("StackTrace:");
-                    additionError.Append(Environment.NewLine);
-                    additionError.Append(ex.StackTrace.ToString());
-                    additionError.Append(Environment.NewLine);
+                    sbException.Append("StackTrace:");
+                    sbException.Append(Environment.NewLine);
+                    sbException.Append(ex.StackTrace);
+                    sbException.Append(Environment.NewLine);
                 }
 
                 if (ex.Source != null)
                 {
-                    additionError.Append("Source:");
-                    additionError.Append(Environment.NewLine);
-                    additionError.Append(ex.Source);
-                    additionError.Append(Environment.NewLine);
+                    sbException.Append("Source:");
+                    sbException.Append(Environment.NewLine);
+                    sbException.Append(ex.Source);
+                    sbException.Append(Environment.NewLine);
                 }
 
                 if (ex.TargetSite != null)
                 {
-                    additionError.Append("TargetSite:");
-                    additionError.Append(Environment.NewLine);
-                    additionError.Append(ex.TargetSite.ToString());
-                    additionError.Append(Environment.NewLine);
+                    sbException.Append("TargetSite:");
+                    sbException.Append(Environment.NewLine);
+                    sbException.Append(ex.TargetSite.ToString());
+                    sbException.Append(Environment.NewLine);
                 }
 
                 if (ex.InnerException != null)
                 {
                     // Recurses down the inner-exception chain, so each nested level adds its own
                     // block.
-                    additionError.AppendLine("InnerException: " + GetExceptionDetails(ex.InnerException));
+                    sbException.AppendLine("InnerException: " + GetExceptionDetails(ex.InnerException));
                 }
             }
 
-            return additionError.ToString();
+            return sbException.ToString();
         }
 
         public static IRestResponse ManageException(Exception ex)
         {
             // Marks the response as failed so ManageLogResponse takes its transport-error branch.
-            RestResponse response = new RestResponse{
+            return new RestResponse{
                 ResponseStatus = ResponseStatus.Error,
                 ErrorMessage = GetExceptionDetails(ex),
                 ErrorException = ex
             };
-
-            return response;
         }
 
         public static LogResponse ManageLogResponse(IRestResponse result)
