@@ -42,7 +42,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
         /// <summary>
         /// While true, the change handlers return early and IsValid returns false.
         /// </summary>
-        private bool Isload { get; set; }
+        private bool IsLoading { get; set; }
         private Customer Customer { get; set; }
         private ObservableCollection<TokenEntity> CardList { get; set; }
         private List<PaymentMethodEntity.PaymentMethodRet> CardTypes { get; set; }
@@ -90,7 +90,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
         /// <summary>
         /// Ids 1 to 12 are the month numbers that IsValid parses from SelectedValue.
         /// </summary>
-        public List<DropDownListItem> Monthes = new List<DropDownListItem>()
+        public List<DropDownListItem> Months = new List<DropDownListItem>()
         {
             new DropDownListItem() { Id=1,Text = "Jan" },
             new DropDownListItem() { Id=2,Text = "Feb" },
@@ -116,9 +116,9 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
         {
             // Keep handlers quiet while the XAML sets IsChecked on the credit card radio button
             // during InitializeComponent.
-            Isload = true;
+            IsLoading = true;
             InitializeComponent();
-            Isload = false;
+            IsLoading = false;
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
             {
                 Clear();
                 // Set after Clear, because Clear ends by clearing the flag itself.
-                Isload = true;
+                IsLoading = true;
                 Amount = amount;
                 Customer = customer;
                 TxtAmount.Content = $"{amount:c}";
@@ -155,7 +155,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                 var customerId = Customer.ParentId;
                 if (!String.IsNullOrEmpty(customerId))
                 {
-                    await Task.Run((Action)(() =>
+                    await Task.Run(() =>
                     {
                         try
                         {
@@ -173,7 +173,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                         {
                             Log.Error(ex, "load parent Customer", AccessData.DB.SiteId);
                         }
-                    }));
+                    });
                 }
                 await OnShowLoading("Load Saved Cards ...");
                 //Load Card List
@@ -185,15 +185,14 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                 CardList = new ObservableCollection<TokenEntity>(cardList.OrderBy(c => c.Order));
                 await OnShowLoading("Load Card Types ...");
                 //Get List of Payment Methods
-                await Task.Run((Action)(() =>
+                await Task.Run(() =>
                 {
                     CardTypes = DRADEVO.Helpers.QB.Desktop.Payments.GetPaymentMethods();
-                }));
+                });
                 //Check for sites to load in
-                var sites = new List<MerchantEntity>();
                 await OnShowLoading("Load Merchant Data ...");
                 // CompanyInfo must be set before LoadControl runs, since its EIN is read here.
-                sites = await Merchant.GetMerchants(CompanyInfo.EIN, DRADEVO.Helpers.QB.Desktop.CompanyFilePath);
+                var sites = await Merchant.GetMerchants(CompanyInfo.EIN, DRADEVO.Helpers.QB.Desktop.CompanyFilePath);
 
                 await OnShowLoading("Load Control Data ...");
                 await this.Dispatcher.InvokeAsync(() =>
@@ -204,7 +203,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                     ComboPaymentMethod.ItemsSource = CardList;
                     ComboPaymentMethod.DisplayMemberPath = "Text";
                     ComboPaymentMethod.SelectedValuePath = "TokenId";
-                    // Isload is still true here, so the selection handler does not run and the
+                    // IsLoading is still true here, so the selection handler does not run and the
                     // panels are updated from the finally block instead.
                     ComboPaymentMethod.SelectedIndex = index;
 
@@ -224,8 +223,8 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
 
                 await OnHideLoading();
                 // Cleared before the manual call below, because the handler returns early while
-                // Isload is set.
-                Isload = false;
+                // IsLoading is set.
+                IsLoading = false;
                 if (index > 0)
                 {
                     ComboPaymentMethod_OnSelectionChanged(null, null);
@@ -240,7 +239,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
         /// </summary>
         public bool IsValid()
         {
-            if (Isload) return false;
+            if (IsLoading) return false;
             var IsValid = true;
             if (!TxnDate.SelectedDate.HasValue) IsValid = false;
 
@@ -410,13 +409,13 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
             {
                 // ScheduleIndex is SelectedIndex + 1 to match the Recurring Ids: "Monthly" at
                 // index 2 gives 3. IsNew relies on the sentinel sitting at index 0.
-                var Bill = new BillEntity()
+                return new BillEntity()
                 {
                     IsNew = ComboPaymentMethod.SelectedIndex == 0,
                     IsCheck = this.IsCheck,
-                    MakeRecuring = CheckBoxMakeRecurring.IsChecked == true,
-                    RecuringValue = (int)(TxtRecurringContinuous.Value ?? 0),
-                    IsRecuringContinuous = CheckBoxRecurringContinuous.IsChecked == true,
+                    MakeRecurring = CheckBoxMakeRecurring.IsChecked == true,
+                    RecurringValue = (int)(TxtRecurringContinuous.Value ?? 0),
+                    IsRecurringContinuous = CheckBoxRecurringContinuous.IsChecked == true,
                     ScheduleValue = CmboRecurring.Text,
                     ScheduleIndex = CmboRecurring.SelectedIndex + 1,
                     TransactionDate = TxnDate.SelectedDate,
@@ -426,7 +425,6 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                     MerchantInfo = this.MerchantInfo,
                     PaymentMethod = this.PaymentMethodInfo
                 };
-                return Bill;
             }
         }
 
@@ -447,7 +445,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
             NewCcComboDateYear.SelectedIndex = 0;
 
             //comboMonth
-            NewCcComboDateMonth.ItemsSource = Monthes;
+            NewCcComboDateMonth.ItemsSource = Months;
             NewCcComboDateMonth.SelectedValuePath = "Id";
             NewCcComboDateMonth.DisplayMemberPath = "Text";
             NewCcComboDateMonth.SelectedIndex = 0;
@@ -470,12 +468,12 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
         }
 
         /// <summary>
-        /// Resets fields and state with handlers suppressed. The last two steps run after Isload is
+        /// Resets fields and state with handlers suppressed. The last two steps run after IsLoading is
         /// cleared, so their handlers switch to the new card panel.
         /// </summary>
         public void Clear()
         {
-            Isload = true;
+            IsLoading = true;
             AccountInfo = null;
             MerchantInfo = null;
             CardList = null;
@@ -496,7 +494,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
             CheckBoxMakeRecurring.IsChecked = false;
             CheckBoxRecurringContinuous.IsChecked = false;
             TxtRecurringContinuous.Value = 0;
-            Isload = false;
+            IsLoading = false;
             RadioButtonPanelNewCcard.IsChecked = true;
             ComboPaymentMethod.SelectedIndex = 0;
         }
@@ -507,7 +505,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
 
         private void ComboPaymentMethod_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (Isload)
+            if (IsLoading)
                 return;
             var card = ComboPaymentMethod.SelectedItem as TokenEntity;
             // TokenId "0" is the new method entry added in LoadControl.
@@ -536,7 +534,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                 var year = int.Parse("20" + exp.Substring(2));
                 var month = int.Parse(exp.Substring(0, 2));
                 CreditCardTxtNumber.Content = card.Value1.Substring(card.Value1.Length - 4);
-                CreditCardTxtMonth.Text = Monthes.FirstOrDefault(c => c.Id == month)?.Text;
+                CreditCardTxtMonth.Text = Months.FirstOrDefault(c => c.Id == month)?.Text;
                 // A year outside the fifteen-year Years window shows as empty.
                 CreditCardTxtYear.Text = Years.FirstOrDefault(c => c.Id == year)?.Text;
             }
@@ -545,7 +543,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
 
         private void CheckBoxMakeRecurring_OnCheckChanged(object sender, RoutedEventArgs e)
         {
-            if (Isload)
+            if (IsLoading)
                 return;
             var IsChecked = (CheckBoxMakeRecurring.IsChecked == true);
             CmboRecurring.IsEnabled = IsChecked;
@@ -559,7 +557,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
 
         private void CheckBoxRecurringContinuous_OnCheckChanged(object sender, RoutedEventArgs e)
         {
-            if (Isload)
+            if (IsLoading)
                 return;
             // The count is editable only when the schedule is not continuous.
             TxtRecurringContinuous.IsEnabled = !(CheckBoxRecurringContinuous.IsChecked == true);
@@ -577,7 +575,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
 
         private void RadioButton_Checked(object sender, RoutedEventArgs e)
         {
-            if (Isload)
+            if (IsLoading)
                 return;
             // Tag "1" is the credit card radio button, "2" the bank account one.
             if ((sender as RadioButton).Tag?.ToString() == "1")
@@ -630,30 +628,28 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
         {
             // The confirm dialog is shown on the MetroWindow stored in Tag.
             var window = this.Tag as MetroWindow;
-            var DialogButtons = new MetroDialogSettings()
+            var dialogSettings = new MetroDialogSettings()
             {
                 AffirmativeButtonText = "Yes",
                 NegativeButtonText = "No"
             };
-            var IsValid = await DialogManager.ShowMessageAsync(window, "",
-                "Are you sure to delete this Info?", MessageDialogStyle.AffirmativeAndNegative, DialogButtons);
-            if (IsValid == MessageDialogResult.Affirmative)
+            var answer = await DialogManager.ShowMessageAsync(window, "",
+                "Are you sure to delete this Info?", MessageDialogStyle.AffirmativeAndNegative, dialogSettings);
+            if (answer == MessageDialogResult.Affirmative)
             {
-                var index = 0;
                 var Card = ComboPaymentMethod.SelectedItem as TokenEntity;
                 var TokenController = new Token();
                 // The list is only changed when the stored token was deleted.
                 if (Card?.TokenId != null && await TokenController.Delete(Card.TokenId))
                 {
                     // Suppress the selection handler while the selected item is removed.
-                    this.Isload = true;
+                    this.IsLoading = true;
                     CardList.Remove(Card);
-                    // Select the last remaining entry. When only the new method entry is left,
-                    // this is index 0.
-                    index = CardList.Count - 1;
-                    this.Isload = false;
-                    // Isload is false again, so this selection refreshes the panels.
-                    ComboPaymentMethod.SelectedIndex = index;
+                    this.IsLoading = false;
+                    // IsLoading is false again, so this selection refreshes the panels. It selects
+                    // the last remaining entry; when only the new method entry is left, this is
+                    // index 0.
+                    ComboPaymentMethod.SelectedIndex = CardList.Count - 1;
                 }
             }
         }

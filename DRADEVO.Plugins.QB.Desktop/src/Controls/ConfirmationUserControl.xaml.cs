@@ -81,10 +81,10 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
                     await OnShowLoading("Save Payment Method ...");
                     try
                     {
-                        var saved = await SaveMethod(customer, billInfo, settings);
-                        if (saved != null)
+                        var saveError = await SaveMethod(customer, billInfo, settings);
+                        if (saveError != null)
                         {
-                            errors.Add(saved);
+                            errors.Add(saveError);
                         }
                     }
                     catch (Exception ex)
@@ -124,48 +124,48 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
             if (bill.IsCheck)
             {
                 var check = bill.CheckInfo;
-                var manager = new CheckManager();
+                var checkManager = new CheckManager();
                 if (!bill.IsNew)
                 {
-                    return manager.ProcessToken(site.SiteId, site.SiteKey, null, check.TokenId, amount, check.EntityCode, settings.IsLive, TransactionType: type, TransactionDate: date, Description: bill.Memo);
+                    return checkManager.ProcessToken(site.SiteId, site.SiteKey, null, check.TokenId, amount, check.EntityCode, settings.IsLive, TransactionType: type, TransactionDate: date, Description: bill.Memo);
                 }
-                if (!bill.MakeRecuring)
+                if (!bill.MakeRecurring)
                 {
-                    return manager.Process(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, settings.IsLive, TransactionType: type, TransactionDate: date,
+                    return checkManager.Process(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, settings.IsLive, TransactionType: type, TransactionDate: date,
                         Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo);
                 }
-                if (bill.IsRecuringContinuous)
+                if (bill.IsRecurringContinuous)
                 {
-                    return manager.SetupAuto(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, date, autoSchedule, settings.IsLive, TransactionType: type,
+                    return checkManager.SetupAuto(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, date, autoSchedule, settings.IsLive, TransactionType: type,
                         Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo);
                 }
-                return manager.SetupAutoWithTerm(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, date, autoSchedule, settings.IsLive, TransactionType: type,
-                    Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo, NumberOfPayments: bill.RecuringValue);
+                return checkManager.SetupAutoWithTerm(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, check.RoutingNumber, check.AccountNumber, check.AccountType, check.EntityCode, date, autoSchedule, settings.IsLive, TransactionType: type,
+                    Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo, NumberOfPayments: bill.RecurringValue);
             }
 
             var card = bill.CardInfo;
-            var cards = new CardManager();
+            var cardManager = new CardManager();
             if (!bill.IsNew)
             {
-                return cards.ProcessToken(site.SiteId, site.SiteKey, null, card.TokenId, amount, settings.IsLive, TransactionType: type, TransactionDate: date, Description: bill.Memo);
+                return cardManager.ProcessToken(site.SiteId, site.SiteKey, null, card.TokenId, amount, settings.IsLive, TransactionType: type, TransactionDate: date, Description: bill.Memo);
             }
             var expiration = Expiration(card);
-            if (bill.MakeRecuring && bill.IsRecuringContinuous)
+            if (bill.MakeRecurring && bill.IsRecurringContinuous)
             {
-                return cards.SetupAuto(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, date, autoSchedule, settings.IsLive, TransactionType: type,
+                return cardManager.SetupAuto(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, date, autoSchedule, settings.IsLive, TransactionType: type,
                     Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo);
             }
-            if (bill.MakeRecuring)
+            if (bill.MakeRecurring)
             {
-                return cards.SetupAutoWithTerm(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, date, autoSchedule, settings.IsLive, TransactionType: type,
-                    Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo, NumberOfPayments: bill.RecuringValue);
+                return cardManager.SetupAutoWithTerm(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, date, autoSchedule, settings.IsLive, TransactionType: type,
+                    Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo, NumberOfPayments: bill.RecurringValue);
             }
             if (settings.IsLevel3)
             {
-                return cards.Process3D(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, card.CvcCode, settings.IsLive, TransactionType: type, TransactionDate: date,
+                return cardManager.Process3D(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, card.CvcCode, settings.IsLive, TransactionType: type, TransactionDate: date,
                     Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo);
             }
-            return cards.Process(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, card.CvcCode, settings.IsLive, TransactionType: type, TransactionDate: date,
+            return cardManager.Process(site.SiteId, site.SiteKey, null, customer.FirstName, customer.LastName, amount, card.CardNumber, expiration, card.CvcCode, settings.IsLive, TransactionType: type, TransactionDate: date,
                 Street1: address?.Address1, Street2: address?.Address2, City: address?.City, State: address?.State, Zip: address?.PostalCode, Phone: customer.Phone, EmailAddress: customer.Email, CompanyName: customer.CompanyName, Fax: customer.Fax, Description: bill.Memo);
         }
 

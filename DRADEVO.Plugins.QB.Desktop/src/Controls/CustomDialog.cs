@@ -34,16 +34,16 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
             // preselect.
             TxtMessage.Text = dialogSettings.DefaultText;
             TxtTitle.Content = dialogSettings.FirstAuxiliaryButtonText;
-            var units = Account.Get();
+            var accounts = Account.Get();
 
-            if (units != null)
+            if (accounts != null)
             {
                 // Only accounts whose type is exactly "Bank" or "OtherCurrentAsset" are offered;
                 // the comparison is case-sensitive.
-                IEnumerable<AccountQueryRsAccountRet> result = from c in units where c.AccountType == "Bank" || c.AccountType == "OtherCurrentAsset" select c;
+                IEnumerable<AccountQueryRsAccountRet> bankAccounts = from c in accounts where c.AccountType == "Bank" || c.AccountType == "OtherCurrentAsset" select c;
 
 
-                List<AccountQueryRsAccountRet> items = new List<AccountQueryRsAccountRet>(result);
+                List<AccountQueryRsAccountRet> items = new List<AccountQueryRsAccountRet>(bankAccounts);
 
                 // Insert a default option with ListID "0" and FullName "Default"
                 items.Insert(0, new AccountQueryRsAccountRet

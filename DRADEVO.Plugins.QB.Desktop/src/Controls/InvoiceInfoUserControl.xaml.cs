@@ -41,16 +41,16 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
         private ObservableCollection<InvoiceView> Invoices { get; set; }
         private ObservableCollection<InvoiceView> CreditMemos { get; set; }
 
-        private bool Isload { get; set; }
+        private bool IsLoading { get; set; }
 
         public InvoiceInfoUserControl()
         {
             // The radio button declared IsChecked in XAML raises Checked during
-            // InitializeComponent, before the grids and labels exist; Isload makes the handlers
+            // InitializeComponent, before the grids and labels exist; IsLoading makes the handlers
             // skip that pass.
-            Isload = true;
+            IsLoading = true;
             InitializeComponent();
-            Isload = false;
+            IsLoading = false;
         }
 
 
@@ -164,7 +164,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
 
         private void RadioButton_Checked(object sender, RoutedEventArgs e)
         {
-            if (Isload) return;
+            if (IsLoading) return;
 
             var radio = sender as RadioButton;
             if (radio != null && CreditGrid != null && DebitGrid != null)
@@ -198,7 +198,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
         {
             // Row checkboxes and payment edits both route here, so any change in either grid
             // refreshes the totals.
-            if (Isload) return;
+            if (IsLoading) return;
             CalculateSum();
         }
 
@@ -208,24 +208,24 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
             // payments, over selected rows of the visible list only. Example: two selected
             // invoices with 100 and 50 remaining and payments of 30 and 0 give a balance of 150
             // and an applied payment of 30.
-            double? tempSum = 0.0, paymentSum = 0.0;
+            double? balanceSum = 0.0, paymentSum = 0.0;
 
             if (RadioButtonDebit.IsChecked == true)
             {
-                tempSum = Invoices?.Where(c => c.Select)?.Sum(c => c.RemainingValue);
+                balanceSum = Invoices?.Where(c => c.Select)?.Sum(c => c.RemainingValue);
                 paymentSum = Invoices?.Where(c => c.Select)?.Sum(c => c.PaymentValue);
                 // Amount mirrors the applied payment and drives InvoiceInfo and IsValid.
                 Amount = Invoices?.Where(c => c.Select)?.Sum(c => c.PaymentValue);
             }
             else
             {
-                tempSum = CreditMemos?.Where(c => c.Select)?.Sum(c => c.RemainingValue);
+                balanceSum = CreditMemos?.Where(c => c.Select)?.Sum(c => c.RemainingValue);
                 paymentSum = CreditMemos?.Where(c => c.Select)?.Sum(c => c.PaymentValue);
                 Amount = CreditMemos?.Where(c => c.Select)?.Sum(c => c.PaymentValue);
             }
 
             LblAppliedPaymentAmount.Content = string.Format("{0:c}", paymentSum);
-            LblBalanceAmount.Content = string.Format("{0:c}", tempSum);
+            LblBalanceAmount.Content = string.Format("{0:c}", balanceSum);
 
             // Lets listeners react to a new total after every recalculation.
             OnSelectionChange();
@@ -233,15 +233,15 @@ namespace DRADEVO.Plugins.QB.Desktop.Controls
 
         public void Clear()
         {
-            // Isload suppresses handlers fired while the grids and labels are reset.
-            Isload = true;
+            // IsLoading suppresses handlers fired while the grids and labels are reset.
+            IsLoading = true;
             SelectedCustomer = null;
             Amount = 0;
             Invoices = CreditMemos = null;
 
             LblBalanceAmount.Content = LblAppliedPaymentAmount.Content = string.Format("{0:c}", 0);
             CreditGrid.ItemsSource = DebitGrid.ItemsSource = null;
-            Isload = false;
+            IsLoading = false;
         }
 
         public void SetCustomInvoice(InvoiceView invoice, Customer customer, bool isCredit = false)

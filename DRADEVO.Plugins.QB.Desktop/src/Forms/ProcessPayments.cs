@@ -278,7 +278,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
             // On the confirmation step the bar is at 100 rather than 86. It is set back to 86
             // first so that subtracting 24 lands on 62, which is step 2. Without this, 100 - 24 =
             // 76, and 76 / 24 = 3 would reopen the confirmation step.
-            if (ProgressBarControl.Value == 100)
+            if (ProgressBarControl.Value == ProgressBarControl.Maximum)
             {
                 ProgressBarControl.Value = 86;
             }
@@ -296,7 +296,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
             if (viewState == 0)
             {
                 Step1Label.FontWeight = FontWeights.Bold;
-                Step2Label.FontWeight = FontWeight.FromOpenTypeWeight(300);
+                Step2Label.FontWeight = FontWeights.Light;
                 Step1Image.Fill = (Brush)this.FindResource("AccentColorBrush");
                 Step2Image.Stroke = Step2Image.Fill = (SolidColorBrush)new BrushConverter().ConvertFrom("#ddd");
                 Step1Icon.Foreground = Step2Icon.Foreground = Brushes.White;
@@ -306,7 +306,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
             else if (viewState == 1)
             {
                 Step2Label.FontWeight = FontWeights.Bold;
-                Step3Label.FontWeight = FontWeight.FromOpenTypeWeight(300);
+                Step3Label.FontWeight = FontWeights.Light;
                 Step2Image.Fill = (Brush)this.FindResource("AccentColorBrush");
                 Step3Image.Stroke = Step3Image.Fill = (SolidColorBrush)new BrushConverter().ConvertFrom("#ddd");
                 Step2Icon.Foreground = Step3Icon.Foreground = Brushes.White;
@@ -315,7 +315,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
             else if (viewState == 2)
             {
                 Step3Label.FontWeight = FontWeights.Bold;
-                Step4Label.FontWeight = FontWeight.FromOpenTypeWeight(300);
+                Step4Label.FontWeight = FontWeights.Light;
                 Step3Image.Fill = (Brush)this.FindResource("AccentColorBrush");
                 Step4Image.Stroke = Step4Image.Fill = (SolidColorBrush)new BrushConverter().ConvertFrom("#ddd");
                 Step3Icon.Foreground = Step4Icon.Foreground = Brushes.White;
@@ -339,7 +339,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
             var progressValue = ProgressBarControl.Value + 24;
             if (progressValue >= 86)
             {
-                progressValue = 100;
+                progressValue = ProgressBarControl.Maximum;
             }
 
             ProgressBarControl.Value = progressValue;
@@ -348,7 +348,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
             var viewState = (int)progressValue / 24;
             if (viewState == 1)
             {
-                Step1Label.FontWeight = FontWeight.FromOpenTypeWeight(300);
+                Step1Label.FontWeight = FontWeights.Light;
                 Step1Image.Fill = Brushes.White;
                 Step1Label.Foreground = Step1Icon.Foreground = (Brush)this.FindResource("AccentColorBrush");
                 Step1Image.Stroke = Step1Icon.Foreground;
@@ -360,7 +360,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
             }
             else if (viewState == 2)
             {
-                Step2Label.FontWeight = FontWeight.FromOpenTypeWeight(300);
+                Step2Label.FontWeight = FontWeights.Light;
                 Step2Image.Fill = Brushes.White;
                 Step2Label.Foreground = Step2Icon.Foreground = Step2Image.Stroke= (Brush)this.FindResource("AccentColorBrush");
 
@@ -415,7 +415,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
                     }
                 }
 
-                Step3Label.FontWeight = FontWeight.FromOpenTypeWeight(300);
+                Step3Label.FontWeight = FontWeights.Light;
                 Step3Image.Fill = Brushes.White;
                 Step3Label.Foreground = Step3Icon.Foreground = (Brush)this.FindResource("AccentColorBrush");
                 Step3Image.Stroke = Step3Icon.Foreground;
@@ -431,7 +431,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
         }
         
         /// <summary>
-        /// Customerinfo_s the on selection change.
+        /// Enables Next once a customer is selected.
         /// </summary>
         /// <param name="sender">The sender.</param>
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
@@ -490,9 +490,9 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
         /// Handles the OnShowConfirm event of the Confirmationinfo control.
         /// </summary>
         /// <param name="sender">The source of the event.</param>
-        /// <param name="arg3">The <see cref="EventArgs"/> instance containing the event data.</param>
+        /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
         /// <returns>Whether the user confirmed, and the selected account.</returns>
-        private async Task<KeyValuePair<bool, string>> ConfirmationInfo_OnShowConfirm(object sender, EventArgs arg3)
+        private async Task<KeyValuePair<bool, string>> ConfirmationInfo_OnShowConfirm(object sender, EventArgs e)
         {
             var message = sender as MessageEntity;
             // Custom messages use a dialog whose button texts carry the account id and title. The
@@ -500,16 +500,16 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
             // returned.
             if (message.IsCustom)
             {
-                var result = await this.ShowMetroDialogAsync<Controls.CustomDialog>(new MetroDialogSettings()
+                var dialog = await this.ShowMetroDialogAsync<Controls.CustomDialog>(new MetroDialogSettings()
                 {
                     DefaultText = message?.Message,
                     AffirmativeButtonText = message.AccountId,
                     FirstAuxiliaryButtonText = message?.Title
                 });
 
-                await result.WaitUntilUnloadedAsync();
+                await dialog.WaitUntilUnloadedAsync();
 
-                return new KeyValuePair<bool, string>(result.SelectedAccount != null, result.SelectedAccount);
+                return new KeyValuePair<bool, string>(dialog.SelectedAccount != null, dialog.SelectedAccount);
             }
 
             string account = null;
@@ -527,17 +527,17 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
                 NegativeButtonText = "No"
             };
 
-            var result2 = await DialogManager.ShowMessageAsync(this, message?.Title, message?.Message, MessageDialogStyle.AffirmativeAndNegative, settings);
-            return new KeyValuePair<bool, string>(result2 == MessageDialogResult.Affirmative, account);
+            var answer = await DialogManager.ShowMessageAsync(this, message?.Title, message?.Message, MessageDialogStyle.AffirmativeAndNegative, settings);
+            return new KeyValuePair<bool, string>(answer == MessageDialogResult.Affirmative, account);
         }
 
         /// <summary>
         /// Handles the OnShowMessage event of the Confirmationinfo control.
         /// </summary>
         /// <param name="sender">The source of the event.</param>
-        /// <param name="arg3">The <see cref="EventArgs"/> instance containing the event data.</param>
+        /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
         /// <returns>Task.</returns>
-        private async Task ConfirmationInfo_OnShowMessage(object sender, EventArgs arg3)
+        private async Task ConfirmationInfo_OnShowMessage(object sender, EventArgs e)
         {
             var message = sender as MessageEntity;
             await DialogManager.ShowMessageAsync(this, message?.Title, message?.Message);
@@ -563,7 +563,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Forms
                 BtnNext.Visibility = BtnPrevious.Visibility = Visibility.Visible;
 
                 await this.LoadForm(sender, null);
-                Step2Label.FontWeight = Step3Label.FontWeight = Step4Label.FontWeight = FontWeight.FromOpenTypeWeight(300);
+                Step2Label.FontWeight = Step3Label.FontWeight = Step4Label.FontWeight = FontWeights.Light;
                 Step2Image.Stroke = Step2Image.Fill = Step3Image.Stroke = Step3Image.Fill = Step4Image.Stroke = Step4Image.Fill = (SolidColorBrush)new BrushConverter().ConvertFrom("#ddd");
                 Step2Icon.Foreground = Step3Icon.Foreground = Step4Icon.Foreground = Brushes.White;
                 Step2Label.Foreground = Step3Label.Foreground = Step4Label.Foreground = (SolidColorBrush)new BrushConverter().ConvertFrom("#ccc");

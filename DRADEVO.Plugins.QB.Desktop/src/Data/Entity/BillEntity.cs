@@ -17,7 +17,7 @@ namespace DRADEVO.Plugins.QB.Desktop.Data.Entity
 		/// Chooses whether CheckInfo or CardInfo holds the payment details.
 		/// </summary>
 		public bool IsCheck { get; set; }
-		public bool MakeRecuring { get; set; }
+		public bool MakeRecurring { get; set; }
 		public string ScheduleValue { get; set; }
 
 		public string Memo { get; set; }
@@ -28,8 +28,8 @@ namespace DRADEVO.Plugins.QB.Desktop.Data.Entity
 		/// Null when no transaction date was given.
 		/// </summary>
 		public DateTime? TransactionDate { get; set; }
-		public bool IsRecuringContinuous { get; set; }
-		public int RecuringValue { get; set; }
+		public bool IsRecurringContinuous { get; set; }
+		public int RecurringValue { get; set; }
 	}
 
 	/// <summary>

@@ -7,7 +7,7 @@ using System.Xml;
 namespace DRADEVO.Plugins.QB.Desktop.Data.Helper
 {
 	/// <summary>
-	/// Result of an operation, with an optional text value and a transaction id.
+	/// Logs the versions of the plug-in and of the helper assemblies beside it.
 	/// </summary>
 	public class VersionHelper
 	{
@@ -27,23 +27,22 @@ namespace DRADEVO.Plugins.QB.Desktop.Data.Helper
 
 				// LoadFile needs an absolute path, so each DLL is loaded from the application base
 				// directory.
-				Assembly regasembly = System.Reflection.Assembly.LoadFile($"{path}\\DRADEVO.Helpers.EVNENIX.dll");
-				var api = $"API: {regasembly.GetName().Version}, ";
+				Assembly assembly = System.Reflection.Assembly.LoadFile($"{path}\\DRADEVO.Helpers.EVNENIX.dll");
+				var api = $"API: {assembly.GetName().Version}, ";
 
 
-				regasembly = System.Reflection.Assembly.LoadFile($"{path}\\DRADEVO.Helpers.QB.Desktop.dll");
-				var helper = $"Helper: {regasembly.GetName().Version}, ";
+				assembly = System.Reflection.Assembly.LoadFile($"{path}\\DRADEVO.Helpers.QB.Desktop.dll");
+				var helper = $"Helper: {assembly.GetName().Version}, ";
 
-				regasembly = System.Reflection.Assembly.LoadFile($"{path}\\DRADEVO.Helpers.Log.dll");
-				var log = $"Log: {regasembly.GetName().Version}, ";
+				assembly = System.Reflection.Assembly.LoadFile($"{path}\\DRADEVO.Helpers.Log.dll");
+				var log = $"Log: {assembly.GetName().Version}, ";
 
-				regasembly = System.Reflection.Assembly.LoadFile($"{path}\\DRADEVO.Helpers.Data.SQLite.dll");
-				var sqlite = $"SQLite: {regasembly.GetName().Version}";
+				assembly = System.Reflection.Assembly.LoadFile($"{path}\\DRADEVO.Helpers.Data.SQLite.dll");
+				var sqlite = $"SQLite: {assembly.GetName().Version}";
 
 
-				string settingsFile = File.ReadAllText($"{AppDomain.CurrentDomain.BaseDirectory}\\Settings.config");
 				var xdoc = new XmlDocument();
-				xdoc.LoadXml(settingsFile);
+				xdoc.LoadXml(File.ReadAllText($"{path}\\Settings.config"));
 
 				// Only the first Version element is used; if none exists the commit prints empty.
 				var commitElements = xdoc.GetElementsByTagName("Version");
