@@ -1,4 +1,4 @@
-// Plain declarations of the qbXML types that only other generated classes name. No job sends or
+// Plain declarations of the qbXML types that only other generated classes name. No request sends or
 // reads them, so each holds just what the code uses.
 namespace DRADEVO.Helpers.QB.QBEntities {
 

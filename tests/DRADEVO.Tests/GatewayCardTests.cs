@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DRADEVO.Tests
 {
-    /// <summary>CardManager's jobs through the form post ("api"), the live and the demo SOAP client.</summary>
+    /// <summary>CardManager's calls through the form post ("api"), the live and the demo SOAP client.</summary>
     [Collection("Gateway")]
     public class GatewayCardTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DRADEVO.Tests
 {
-    /// <summary>CheckManager's jobs through the form post ("api"), the live and the demo SOAP client.</summary>
+    /// <summary>CheckManager's calls through the form post ("api"), the live and the demo SOAP client.</summary>
     [Collection("Gateway")]
     public class GatewayCheckTests
     {

@@ -1,6 +1,6 @@
 namespace DRADEVO.Helpers.EVNENIX.galbeliaDemoService {
     
-    // Types of the demo service that the contract names; no job reads their members.
+    // Types of the demo service that the contract names; no code here reads their members.
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://trans.galbelia.com")]
     public partial class ACHBatchProcessResponse {
     }

@@ -2,7 +2,7 @@ namespace DRADEVO.Helpers.EVNENIX.galbeliaService {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     
-    // Data contracts of the live service that the contract names; no job reads their members.
+    // Data contracts of the live service that the contract names; no code here reads their members.
     [DataContract(Namespace="https://trans.galbelia.com")]
     public partial class ACHBatchProcessResponse {
     }
