@@ -479,7 +479,7 @@ namespace DRADEVO.Helpers.EVNENIX
 
             if (GatewayLiveMode)
             {
-                using (var api = new CGTransAPISoapClient())
+                using (var client = new CGTransAPISoapClient())
                 {
                     // This sets a process-wide static. It changes the protocol for every later
                     // connection in the AppDomain, not just this client. It runs before the call,
@@ -488,18 +488,18 @@ namespace DRADEVO.Helpers.EVNENIX
 
                     // TransactionDate is optional in the signature; without it today's date is sent
                     // in either mode.
-                    ProcessCreditCardResult = (await api.ProcessCreditCardAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, GatewayLiveMode)).Body.ProcessCreditCardResult;
+                    ProcessCreditCardResult = (await client.ProcessCreditCardAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, GatewayLiveMode)).Body.ProcessCreditCardResult;
                 }
             }
             else
             {
-                using (var api = new galbeliaDemoService.CGTransAPISoapClient())
+                using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
                     // The demo client's async method returns the string directly, with no Body
                     // wrapper. That is why the two branches read the result differently.
-                    ProcessCreditCardResult = await api.ProcessCreditCardAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, GatewayLiveMode);
+                    ProcessCreditCardResult = await client.ProcessCreditCardAsync(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, GatewayLiveMode);
                 }
             }
 
@@ -538,22 +538,22 @@ namespace DRADEVO.Helpers.EVNENIX
 
             if (GatewayLiveMode)
             {
-                using (var api = new CGTransAPISoapClient())
+                using (var client = new CGTransAPISoapClient())
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
                     // Arguments are positional and follow the service's own order, which differs
                     // from this method's parameter order. Keep them aligned when editing.
-                    ProcessCreditCardTokenResult = (await api.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, SalesTax, ConsumerIP, GatewayLiveMode)).Body.ProcessCreditCardTokenResult;
+                    ProcessCreditCardTokenResult = (await client.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, SalesTax, ConsumerIP, GatewayLiveMode)).Body.ProcessCreditCardTokenResult;
                 }
             }
             else
             {
-                using (var api = new galbeliaDemoService.CGTransAPISoapClient())
+                using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    ProcessCreditCardTokenResult = await api.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, SalesTax, ConsumerIP, GatewayLiveMode);
+                    ProcessCreditCardTokenResult = await client.ProcessCreditCardTokenAsync(SiteID, SiteKey, APIKey, Token, Amount, TransactionDate ?? DateTime.Today, TransactionType, Custom1, Custom2, Custom3, Description, SalesTax, ConsumerIP, GatewayLiveMode);
                 }
             }
 
@@ -593,20 +593,20 @@ namespace DRADEVO.Helpers.EVNENIX
 
             if (GatewayLiveMode)
             {
-                using (var api = new CGTransAPISoapClient())
+                using (var client = new CGTransAPISoapClient())
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    SaveCreditCardTokenResult = (await api.SaveCreditCardTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, CreditCardNumber, ExpirationDate, CompanyName, ConsumerIP, GatewayLiveMode)).Body.SaveCreditCardTokenResult;
+                    SaveCreditCardTokenResult = (await client.SaveCreditCardTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, CreditCardNumber, ExpirationDate, CompanyName, ConsumerIP, GatewayLiveMode)).Body.SaveCreditCardTokenResult;
                 }
             }
             else
             {
-                using (var api = new galbeliaDemoService.CGTransAPISoapClient())
+                using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    SaveCreditCardTokenResult = await api.SaveCreditCardTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, CreditCardNumber, ExpirationDate, CompanyName, ConsumerIP, GatewayLiveMode);
+                    SaveCreditCardTokenResult = await client.SaveCreditCardTokenAsync(SiteID, SiteKey, APIKey, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, Phone, Fax, CreditCardNumber, ExpirationDate, CompanyName, ConsumerIP, GatewayLiveMode);
                 }
             }
 
@@ -655,22 +655,22 @@ namespace DRADEVO.Helpers.EVNENIX
 
             if (GatewayLiveMode)
             {
-                using (var api = new CGTransAPISoapClient())
+                using (var client = new CGTransAPISoapClient())
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
                     // StartDate is passed as a DateTime, not as formatted text, so the month-first
                     // formatting of the form posts does not apply.
-                    SetupAutoCardResult = (await api.SetupAutoCardAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CCNumber, ExpirationDate, CompanyName, Custom1, Custom2, Custom3, Description, StartDate, AutoSchedule, ConsumerIP, GatewayLiveMode)).Body.SetupAutoCardResult;
+                    SetupAutoCardResult = (await client.SetupAutoCardAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CCNumber, ExpirationDate, CompanyName, Custom1, Custom2, Custom3, Description, StartDate, AutoSchedule, ConsumerIP, GatewayLiveMode)).Body.SetupAutoCardResult;
                 }
             }
             else
             {
-                using (var api = new galbeliaDemoService.CGTransAPISoapClient())
+                using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    SetupAutoCardResult = await api.SetupAutoCardAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CCNumber, ExpirationDate, CompanyName, Custom1, Custom2, Custom3, Description, StartDate, AutoSchedule, ConsumerIP, GatewayLiveMode);
+                    SetupAutoCardResult = await client.SetupAutoCardAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CCNumber, ExpirationDate, CompanyName, Custom1, Custom2, Custom3, Description, StartDate, AutoSchedule, ConsumerIP, GatewayLiveMode);
                 }
             }
 
@@ -785,12 +785,12 @@ namespace DRADEVO.Helpers.EVNENIX
             {
                 #region Live Mode
 
-                using (var gatewayApi = new CGTransAPISoapClient())
+                using (var client = new CGTransAPISoapClient())
 
                 {
                     // NumberOfPayments defaults to 0 when the caller does not set it. The argument
                     // after it is always passed as null.
-                    SetupAutoCardResult = (await gatewayApi.SetupAutoCardWithTermAsync(SiteID,
+                    SetupAutoCardResult = (await client.SetupAutoCardWithTermAsync(SiteID,
                                                         SiteKey,
                                                         APIKey,
                                                         Amount,
@@ -830,12 +830,12 @@ namespace DRADEVO.Helpers.EVNENIX
             else
             {
                 #region Demo Mode
-                using (var demoApi = new galbeliaDemoService.CGTransAPISoapClient())
+                using (var client = new galbeliaDemoService.CGTransAPISoapClient())
 
                 {
                     // The demo client returns the string directly, so no null-conditional access
                     // is needed on this branch.
-                    SetupAutoCardResult = await demoApi.SetupAutoCardWithTermAsync(SiteID,
+                    SetupAutoCardResult = await client.SetupAutoCardWithTermAsync(SiteID,
                                                         SiteKey,
                                                         APIKey,
                                                         Amount,
@@ -912,7 +912,7 @@ namespace DRADEVO.Helpers.EVNENIX
 
             if (GatewayLiveMode)
             {
-                using (var api = new galbeliaService.CGTransAPISoapClient())
+                using (var client = new galbeliaService.CGTransAPISoapClient())
                 {
                     // An empty invoice model is always sent. No invoice fields are filled from the
                     // caller's arguments.
@@ -921,19 +921,19 @@ namespace DRADEVO.Helpers.EVNENIX
 
                     // The Level 3 reply is read from Body like the other live calls, with no null
                     // check on the wrapper.
-                    ProcessCreditCardResult = (await api.ProcessCreditCardLevel3Async(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, Invoice, GatewayLiveMode)).Body.ProcessCreditCardLevel3Result;
+                    ProcessCreditCardResult = (await client.ProcessCreditCardLevel3Async(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, Invoice, GatewayLiveMode)).Body.ProcessCreditCardLevel3Result;
                 }
             }
             else
             {
-                using (var demo = new galbeliaDemoService.CGTransAPISoapClient())
+                using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
                     // The demo namespace has its own InvoiceBindingModel type. The live type
                     // cannot be passed to the demo client.
                     galbeliaDemoService.InvoiceBindingModel Invoice = new galbeliaDemoService.InvoiceBindingModel();
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                    ProcessCreditCardResult = await demo.ProcessCreditCardLevel3Async(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, Invoice, GatewayLiveMode);
+                    ProcessCreditCardResult = await client.ProcessCreditCardLevel3Async(TransactionDate ?? DateTime.Today, SiteID, SiteKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, CreditCardNumber, ExpirationDate, CVCCode, CompanyAccount, CompanyName, Custom1, Custom2, Custom3, Description, APIKey, SalesTax, ConsumerIP, Invoice, GatewayLiveMode);
                 }
             }
 

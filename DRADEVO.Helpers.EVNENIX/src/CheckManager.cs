@@ -398,18 +398,18 @@ namespace DRADEVO.Helpers.EVNENIX
             string r = "";
             if (GatewayLiveMode)
             {
-                using (var service = new galbeliaService.CGTransAPISoapClient())
+                using (var client = new galbeliaService.CGTransAPISoapClient())
                 {
-                    r = (await service.SetupAutoCheckWithTermAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, CompanyName, Custom1, Custom2, Custom3, Description, EntryClassCode, StartDate, AutoSchedule, null, NumberOfPayments, GatewayLiveMode))?.Body?.SetupAutoCheckWithTermResult;
+                    r = (await client.SetupAutoCheckWithTermAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, CompanyName, Custom1, Custom2, Custom3, Description, EntryClassCode, StartDate, AutoSchedule, null, NumberOfPayments, GatewayLiveMode))?.Body?.SetupAutoCheckWithTermResult;
                     if (string.IsNullOrEmpty(r) && !Api.IsSuccessStatus)
                         r = "Failed when Call Api!.";
                 }
             }
             else
             {
-                using (var service = new galbeliaDemoService.CGTransAPISoapClient())
+                using (var client = new galbeliaDemoService.CGTransAPISoapClient())
                 {
-                    r = await service.SetupAutoCheckWithTermAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, CompanyName, Custom1, Custom2, Custom3, Description, EntryClassCode, StartDate, AutoSchedule, null, NumberOfPayments, GatewayLiveMode);
+                    r = await client.SetupAutoCheckWithTermAsync(SiteID, SiteKey, APIKey, Amount, TransactionType, Phone, Fax, LastName, FirstName, Street1, Street2, City, State, Zip, EmailAddress, RoutingNumber, AccountNumber, AccountType, CompanyName, Custom1, Custom2, Custom3, Description, EntryClassCode, StartDate, AutoSchedule, null, NumberOfPayments, GatewayLiveMode);
                     if (string.IsNullOrEmpty(r) && !Api.IsSuccessStatus)
                         r = "Failed when Call Api!.";
                 }
