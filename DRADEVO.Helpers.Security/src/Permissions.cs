@@ -71,9 +71,9 @@ namespace DRADEVO.Helpers.Security
             var permissions = ParsePermissionDetailsCustom(PermissionsList);
             var result = false;
             bool parentContWildCard = false;
-            // Rules run in Order sorted as strings, so "10" comes before "9"; the last matching
-            // rule decides, and with no match access is denied.
-            foreach (var permission in permissions.OrderBy(x => x.Order))
+            // Rules run in numeric Order, so "9" comes before "10"; the last matching rule
+            // decides, and with no match access is denied.
+            foreach (var permission in permissions.OrderBy(x => int.Parse(x.Order)))
                 result = HierarchicalGrantCustom(permissionString, permission, result, loggedInAudienceId, ref parentContWildCard);
 
             return result;
@@ -84,7 +84,7 @@ namespace DRADEVO.Helpers.Security
             var permissions = ParsePermissionDetailsCustom(PermissionsList); 
             var result = false;
             var parentContWildCard = false;
-            foreach (var p in permissions.OrderBy(x => x.Order))
+            foreach (var p in permissions.OrderBy(x => int.Parse(x.Order)))
                 result = HierarchicalGrantCustom(permission, p, result, loggedInAudienceId, ref parentContWildCard);
 
             return result;

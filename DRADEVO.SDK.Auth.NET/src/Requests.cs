@@ -77,7 +77,7 @@ namespace DRADEVO.SDK.Auth.NET
         {
             try
             {
-                string queryString = "email=" + user.Email + "&username=" + WebUtility.UrlEncode(user.Username) + "&urlCallback=" + WebUtility.UrlEncode(urlCallback) + "&audienceId=" + audienceId;
+                string queryString = "email=" + WebUtility.UrlEncode(user.Email) + "&username=" + WebUtility.UrlEncode(user.Username) + "&urlCallback=" + WebUtility.UrlEncode(urlCallback) + "&audienceId=" + audienceId;
                 var client = new RestClient($"{AuthServerURL}ForgotPassword?{queryString}");
 
                 RestRequest request = new RestRequest(Method.GET);
@@ -94,7 +94,7 @@ namespace DRADEVO.SDK.Auth.NET
         {
             try
             {
-                var queryString = $"email={user.Email}";
+                var queryString = $"email={WebUtility.UrlEncode(user.Email)}&audienceId={user.AudienceId}";
                 var client = new RestClient($"{AuthServerURL}ForgotUserName?{queryString}");
 
                 RestRequest request = new RestRequest(Method.GET);

@@ -194,6 +194,7 @@ namespace DRADEVO.Tests
         public void Forgot_password_then_confirm_changes_the_password_once()
         {
             var user = AuthStand.NewUser(Audience);
+            user.Email = "ann+" + user.Email;
             var auth = new DRADEVOAuth(AuthStand.Options(Audience));
 
             var recovery = auth.ForgotPassword(user.UserName, user.Email, "https://portal.example/confirm");
@@ -214,9 +215,11 @@ namespace DRADEVO.Tests
         }
 
         [Fact]
-        public void Forgot_user_name_mails_the_names_of_that_address()
+        public void Forgot_user_name_mails_the_names_of_that_address_in_the_audience()
         {
             var user = AuthStand.NewUser(Audience);
+            user.Email = "ann+" + user.Email;
+            AuthStand.NewUser(AuthServer.AddAudience("other")).Email = user.Email;
             var auth = new DRADEVOAuth(AuthStand.Options(Audience));
 
             Assert.Equal("Your user name was sent to " + user.Email + ".", auth.ForgotUsername(user.Email));

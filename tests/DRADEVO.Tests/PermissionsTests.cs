@@ -37,12 +37,11 @@ namespace DRADEVO.Tests
         }
 
         [Fact]
-        public void Rules_run_in_string_order_and_the_last_match_decides()
+        public void Rules_run_in_numeric_order_and_the_last_match_decides()
         {
-            // "10" sorts before "9", so the allowing rule 9 runs last.
             var permissions = Fetch("9|CONTR_Invoices_GET|+", "10|CONTR_Invoices_GET|-");
 
-            Assert.True(permissions.Match("Invoices", "GET", "get", "aud"));
+            Assert.False(permissions.Match("Invoices", "GET", "get", "aud"));
         }
 
         [Fact]
